@@ -1,0 +1,237 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using LinqToExcel;
+using TorriRo.Model;
+using System.Data;
+using System.Text.RegularExpressions;
+using System.Globalization;
+
+namespace TorriRo
+{
+    public partial class FormImportSQL : Form
+    {
+        #region init
+        private string FileName = "";
+        TorriRoContext db;
+        public FormImportSQL()
+        {
+            InitializeComponent();
+        }
+
+        private void initData()
+        {
+            db = new TorriRoContext();
+            var qKelas = from k in db.Kelas select k;
+            var kelas = qKelas.ToList();
+            cmbKelas.DataSource = kelas;
+            cmbKelas.ValueMember = "KelasID";
+            cmbKelas.DisplayMember = "NamaKelas";
+            // The lookup shares the class list so that KelasID is shown as NamaKelas.
+            this.repositoryItemLookUpEdit1.DataSource = kelas;
+
+            DataTable dt = new DataTable();
+            dt.Columns.Add("FieldName");
+            // The field list also includes the hidden SiswaID column.
+            foreach (DevExpress.XtraGrid.Columns.GridColumn var in this.gridView1.Columns)
+            {
+                dt.Rows.Add(new string[] { var.FieldName });
+            }
+
+            cmbFieldName.DataSource = dt;
+            cmbFieldName.DisplayMember = "FieldName";
+            cmbFieldName.ValueMember = "FieldName";
+        }
+        #endregion
+        
+        private void FormImportSQL_Load(object sender, EventArgs e)
+        {
+            this.initData();
+        }
+
+        private void btnLoadFile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlgOpen = new OpenFileDialog();
+            if (dlgOpen.ShowDialog() == DialogResult.OK)
+            {
+                this.FileName = dlgOpen.FileName;
+                var excelFile = new ExcelQueryFactory(this.FileName);
+                var namaSheets = excelFile.GetWorksheetNames();
+                cmbSheet.DataSource = namaSheets.ToList();
+            }
+        }
+
+        private void btnLoadSheet_Click(object sender, EventArgs e)
+        {
+            if (this.FileName == "")
+            {
+                MessageBox.Show("Silakan load file xls dulu");
+                return;
+            }
+            try
+            {
+                string sheetName = cmbSheet.Text;
+                var excelFile = new ExcelQueryFactory(this.FileName);
+                // LinqToExcel maps sheet columns to ak_siswa properties by header name.
+                var artistAlbums = from a in excelFile.Worksheet<ak_siswa>(sheetName) select a;
+
+                DataTable dt = new DataTable();
+                dt.Columns.Add("Nis");
+                dt.Columns.Add("NamaSiswa");
+                dt.Columns.Add("AlamatSiswa");
+                dt.Columns.Add("JK");
+                dt.Columns.Add("TmpLahir");
+                dt.Columns.Add("TglLahir");
+                dt.Columns.Add("NamaAyah");
+                dt.Columns.Add("NamaIbu");
+                dt.Columns.Add("NoTelpSiswa");
+                dt.Columns.Add("NoHapeSiswa");
+                dt.Columns.Add("AsalSekolah");
+                dt.Columns.Add("TahunMasuk");
+
+                foreach (var var in artistAlbums)
+                {
+                    DataRow row = dt.NewRow();
+                    row["Nis"] = var.Nis;
+                    row["NamaSiswa"] = var.NamaSiswa;
+                    row["AlamatSiswa"] = var.AlamatSiswa;
+                    row["JK"] = var.JK;
+                    row["TmpLahir"] = var.TmpLahir;
+                    row["TglLahir"] = var.TglLahir;
+                    row["NamaAyah"] = var.NamaAyah;
+                    row["NamaIbu"] = var.NamaIbu;
+                    row["NoTelpSiswa"] = var.NoTelpSiswa;
+                    row["NoHapeSiswa"] = var.NoHapeSiswa;
+                    row["AsalSekolah"] = var.AsalSekolah;
+                    row["TahunMasuk"] = var.TahunMasuk;
+                    dt.Rows.Add(row);
+                }
+
+                // The sheet grid gets its own table here and stops sharing ak_siswaBindingSource
+                // with the stored grid.
+                this.gridXLS.DataSource = dt;
+
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void btnLoadMySQL_Click(object sender, EventArgs e)
+        {
+            // A fresh context drops any unsaved edits from the previous load, and Save then works
+            // on this one.
+            db = new TorriRoContext();
+            // Needs a class to be selected, or the cast throws.
+            int KelasID = (int)cmbKelas.SelectedValue;
+            var Q = db.Siswa.Where(s => s.KelasID == KelasID);
+            this.ak_siswaBindingSource.DataSource = Q.ToList();
+        }
+
+        private void btnCopy_Click(object sender, EventArgs e)
+        {
+            string FieldName = cmbFieldName.Text;
+            // Rows are paired by position, not by Nis or name. Sheet row i overwrites stored row
+            // i, so both grids must list the same students in the same order.
+            for (int i = 0; i < this.gridView2.RowCount; i++)
+            {
+                string nama = this.gridView2.GetRowCellValue(i, "NamaSiswa").ToString();
+                // Only the columns built in btnLoadSheet_Click exist in the sheet table, so a
+                // field such as SiswaID has no value there to copy.
+                string _val = this.gridView2.GetRowCellValue(i, FieldName).ToString();
+                // gridView1 edits the entities tracked by db, so copied values reach the database
+                // only when Save is pressed.
+                this.gridView1.SetRowCellValue(i, FieldName, _val);
+            }
+        }
+
+      
+        private void ak_siswaBindingNavigatorSaveItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Validate commits the cell still being edited before saving.
+                this.Validate();
+                db.SaveChanges();
+                MessageBox.Show("Berhasil menyimpan data");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                throw;
+            }
+        }
+
+        private void gridView1_TopRowChanged(object sender, EventArgs e)
+        {
+            // Keeps the sheet grid scrolled level with the stored grid so that paired rows sit
+            // side by side.
+            this.gridView2.TopRowIndex = this.gridView1.TopRowIndex;
+        }
+
+        private void btnFixTglLahir_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                //27 Nopember 1993
+                DateTime t;
+                var culture = new CultureInfo("id-ID", true);
+                for (int i = 0; i < this.gridView2.RowCount; i++)
+                {
+                    string tmptgl = this.gridView2.GetRowCellValue(i, "TmpLahir").ToString();
+                    // For example, "Jakarta, 5 Januari 1990" splits into a place and a date. Rows
+                    // with no separator, or with more than two parts such as "Jakarta, 5 Jan.
+                    // 1990", are left alone.
+                    string[] sTmp = tmptgl.Split(",.".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                    if (sTmp.Length == 2)
+                    {
+                        tmptgl = sTmp[0];
+                        // Month names are read in id-ID. A date that does not fit stops the loop,
+                        // and earlier rows stay changed.
+                        t = DateTime.ParseExact(sTmp[1].Trim(), "d MMMM yyyy", culture);
+                        this.gridView2.SetRowCellValue(i, "TmpLahir", tmptgl.Trim());
+                        this.gridView2.SetRowCellValue(i, "TglLahir", t);
+                    }
+                }
+                MessageBox.Show("Sukses");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+
+        }
+
+        private void btnFixTelp_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                //pattern diletakkan di akhir alamat
+                Regex re = new Regex(@"(\d*? \d*)$", RegexOptions.IgnoreCase);
+                for (int i = 0; i < this.gridView2.RowCount; i++)
+                {
+                    string AlamatSiswa = this.gridView2.GetRowCellValue(i, "AlamatSiswa").ToString();
+                    // Matches a space and the digits after it at the end. "Jl. Mawar 08123456"
+                    // gives the address "Jl. Mawar" and the number "08123456". Digits just before
+                    // that space are taken as well.
+                    Match m = re.Match(AlamatSiswa);
+                    if (m.Success)
+                    {
+                        string NoHapeSiswa = m.Groups[1].ToString();
+                        // Replace removes every occurrence of the matched text, not only the
+                        // trailing one.
+                        string NewAlamatSiswa = AlamatSiswa.Replace(NoHapeSiswa, "");
+                        this.gridView2.SetRowCellValue(i, "AlamatSiswa", NewAlamatSiswa.Trim());
+                        this.gridView2.SetRowCellValue(i, "NoHapeSiswa", NoHapeSiswa.Trim());
+                    }
+                }
+                MessageBox.Show("Sukses");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+    }
+}
