@@ -77,8 +77,9 @@ namespace TorriRo.Model
                     int qry1 = dc.JurnalMaster
                         .Where(j => j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir && j.TutupBulan == false)
                         .Count();
-                    // Any journal in the range still flagged TutupBulan false stops the close.
-                    if (qry1 > 0)
+                    // A year close needs every month closed first: any journal of the year still
+                    // flagged TutupBulan false stops it. A month close is not held up by its own journals.
+                    if (closeYear && qry1 > 0)
                     {
                         return "Maaf, ada bulan yang belum ditutup buku.\nSilakan tutup buku semua bulan dulu.";
                     }
