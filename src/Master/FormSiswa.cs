@@ -1,0 +1,37 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using TorriRo.Model;
+
+namespace TorriRo.Master
+{
+    public partial class FormSiswa : Form
+    {
+        readonly CMasterData<ak_siswa> data;
+
+        public FormSiswa()
+        {
+            InitializeComponent();
+            data = new CMasterData<ak_siswa>(bindingSource, db => db.Siswa,
+                db => kelasBindingSource.DataSource = db.Kelas.OrderBy(k => k.NamaKelas).ToList());
+        }
+
+        private void FormSiswa_Load(object sender, EventArgs e)
+        {
+            data.Load();
+        }
+
+        private void bindingSource_AddingNew(object sender, AddingNewEventArgs e)
+        {
+            // TglLahir is required; a new student starts with today rather than the year 1.
+            e.NewObject = new ak_siswa { TglLahir = DateTime.Today };
+        }
+
+        private void btnSimpan_Click(object sender, EventArgs e)
+        {
+            gridView.CloseEditor();
+            data.Simpan(this);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
+using TorriRo.Model;
+
+namespace TorriRo.Master
+{
+    public partial class FormSubGrupAkun : Form
+    {
+        readonly CMasterData<SubGrupAkun> data;
+
+        public FormSubGrupAkun()
+        {
+            InitializeComponent();
+            data = new CMasterData<SubGrupAkun>(bindingSource, db => db.SubGrupAkun, db =>
+            {
+                grupAkunBindingSource.DataSource = db.GrupAkun.OrderBy(g => g.NamaGrupAkun).ToList();
+                departmentBindingSource.DataSource = db.Department.OrderBy(d => d.NamaDepartment).ToList();
+            });
+        }
+
+        private void FormSubGrupAkun_Load(object sender, EventArgs e)
+        {
+            data.Load();
+        }
+
+        private void gridView_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            // The chosen group brings its department along.
+            if (e.Column != colGrupID) return;
+            int? grupID = e.Value as int?;
+            var grup = grupAkunBindingSource.Cast<GrupAkun>().FirstOrDefault(g => g.GrupID == grupID);
+            if (grup != null)
+                gridView.SetRowCellValue(e.RowHandle, colDepartmentID, grup.DepartmentID);
+        }
+
+        private void btnSimpan_Click(object sender, EventArgs e)
+        {
+            gridView.CloseEditor();
+            data.Simpan(this);
+        }
+    }
+}
