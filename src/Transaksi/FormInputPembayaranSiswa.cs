@@ -185,6 +185,82 @@ namespace TorriRo.Transaksi
         }
 
         /// <summary>
+        /// Lists the students matching the filters with their fees of the chosen category, and
+        /// offers the category's templates in lueKewajiban.
+        /// </summary>
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            initDB();
+            FilterSiswa filter = new FilterSiswa
+            {
+                KelasID = CLookup.ID(lueKelas.EditValue),
+                KategoriID = CLookup.ID(lueKategoriKewajiban.EditValue)
+            };
+            // A number is taken as a NIS, any other text as part of a name.
+            string cari = txtFilterNisNama.Text.Trim();
+            if (!int.TryParse(cari, out filter.Nis))
+                filter.Nama = cari;
+
+            if (filter.KategoriID == null)
+            {
+                MessageBox.Show("Silakan pilih kategori bayar.");
+                return;
+            }
+
+            try
+            {
+                var kategori = db.PenerimaanKategori.First(k => k.KategoriID == filter.KategoriID);
+                isPembayaranWajib = kategori.JenisKategori == "WJB";
+
+                IQueryable<ak_siswa> qSiswa = db.Siswa;
+                if (filter.KelasID != null)
+                    qSiswa = qSiswa.Where(s => s.KelasID == filter.KelasID);
+                if (filter.Nis != 0)
+                    qSiswa = qSiswa.Where(s => s.Nis == filter.Nis);
+                else if (!string.IsNullOrEmpty(filter.Nama))
+                    qSiswa = qSiswa.Where(s => s.NamaSiswa.Contains(filter.Nama));
+
+                var siswa = qSiswa.Select(s => new { s.SiswaID, s.Nis, s.NamaSiswa, s.KelasID, s.Kelas.NamaKelas }).ToList();
+                var nominal = (from n in db.PenerimaanNominal
+                               join s in qSiswa on n.SiswaID equals s.SiswaID
+                               where n.Template.KategoriID == filter.KategoriID
+                               select new
+                               {
+                                   n.NominalID,
+                                   n.SiswaID,
+                                   n.TemplateID,
+                                   n.Template.NamaTemplate,
+                                   n.SemesterID,
+                                   n.Semester.NamaSemester,
+                                   n.Bulan,
+                                   n.BesarNominal,
+                                   TotalBayar = n.Penerimaan.Sum(p => p.Jumlah) ?? 0
+                               }).ToList();
+
+                // Nominal first: its rows are the children of the relation "Siswa_Nominal".
+                torriRoDS.Nominal.Clear();
+                torriRoDS.Siswa.Clear();
+                foreach (var s in siswa)
+                    torriRoDS.Siswa.Rows.Add(s.SiswaID, s.Nis, s.NamaSiswa, s.KelasID, s.NamaKelas);
+                foreach (var n in nominal)
+                    torriRoDS.Nominal.Rows.Add(n.NominalID, n.SiswaID, n.TemplateID, n.NamaTemplate, n.SemesterID, n.NamaSemester, n.Bulan, n.BesarNominal, n.TotalBayar);
+
+                lueKewajiban.Properties.DataSource = db.PenerimaanTemplate
+                    .Where(t => t.KategoriID == filter.KategoriID)
+                    .Select(t => new { t.TemplateID, t.NamaTemplate })
+                    .ToList();
+                lueKewajiban.Properties.ValueMember = "TemplateID";
+                lueKewajiban.Properties.DisplayMember = "NamaTemplate";
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(CMasterData<ak_siswa>.ErrorMessage(err));
+                return;
+            }
+            initTxt();
+        }
+
+        /// <summary>
         /// Validates the entry, then saves one balanced journal (cash debit, revenue credit) plus a
         /// payment row for the selected student and fee. Any exception is shown as a message, not
         /// rethrown.
@@ -201,9 +277,10 @@ namespace TorriRo.Transaksi
                 return;
             }
 
-            // Caps a payment at the outstanding balance from the fee row, e.g. BesarNominal 500000
-            // minus TotalBayar 200000 allows at most 300000.
-            if (Bayar > Kekurangan)
+            // Caps a payment of a fee row at that row's outstanding balance, e.g. BesarNominal
+            // 500000 minus TotalBayar 200000 allows at most 300000. A payment tied to no fee row
+            // (curNominalID null, the non-obligation mode) has no balance and is not capped.
+            if (curNominalID != null && Bayar > Kekurangan)
             {
                 MessageBox.Show("Nominal Pembayaran melebihi Nominal Kekurangan Kewajiban.");
                 txtJumlahBayar.Focus();

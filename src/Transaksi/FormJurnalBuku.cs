@@ -212,8 +212,8 @@ namespace TorriRo.Transaksi
             }
 
             DateTime TglTransaksi = (DateTime)dtpTglTransaksi.EditValue;
-            // Any journal flagged TutupBulan with the same month number blocks the posting.
-            var TutupBuku = wp.JurnalMaster.Where(t => t.TutupBulan == true && t.TglTransaksi.Month == TglTransaksi.Month).Select(t => t.JurnalID);
+            // Any journal flagged TutupBulan in the same month of the same year blocks the posting.
+            var TutupBuku = wp.JurnalMaster.Where(t => t.TutupBulan == true && t.TglTransaksi.Month == TglTransaksi.Month && t.TglTransaksi.Year == TglTransaksi.Year).Select(t => t.JurnalID);
 
             if (TutupBuku.Count() > 0)
             {
