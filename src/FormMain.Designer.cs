@@ -142,6 +142,7 @@ namespace TorriRo
             this.transaksiToolStripMenuItem.Name = "transaksiToolStripMenuItem";
             this.transaksiToolStripMenuItem.Size = new System.Drawing.Size(68, 20);
             this.transaksiToolStripMenuItem.Text = "Transaksi";
+            this.transaksiToolStripMenuItem.DropDownOpening += new System.EventHandler(this.transaksiToolStripMenuItem_DropDownOpening);
             // inputKewajibanSiswaToolStripMenuItem
             this.inputKewajibanSiswaToolStripMenuItem.Name = "inputKewajibanSiswaToolStripMenuItem";
             this.inputKewajibanSiswaToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
@@ -164,6 +165,7 @@ namespace TorriRo
             this.jurnalMemorialToolStripMenuItem.Name = "jurnalMemorialToolStripMenuItem";
             this.jurnalMemorialToolStripMenuItem.Size = new System.Drawing.Size(229, 22);
             this.jurnalMemorialToolStripMenuItem.Text = "Jurnal Memorial";
+            this.jurnalMemorialToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // bukuToolStripMenuItem1
             this.bukuToolStripMenuItem1.Name = "bukuToolStripMenuItem1";
             this.bukuToolStripMenuItem1.Size = new System.Drawing.Size(229, 22);
@@ -241,6 +243,7 @@ namespace TorriRo
             this.toolStripMenuItem4.Name = "toolStripMenuItem4";
             this.toolStripMenuItem4.Size = new System.Drawing.Size(171, 22);
             this.toolStripMenuItem4.Text = "Update Data Siswa";
+            this.toolStripMenuItem4.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // toolStripSeparator1
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(168, 6);
@@ -321,14 +324,17 @@ namespace TorriRo
             this.bukuDebetToolStripMenuItem.Name = "bukuDebetToolStripMenuItem";
             this.bukuDebetToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.bukuDebetToolStripMenuItem.Text = "Buku Debet";
+            this.bukuDebetToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // bukuKreditToolStripMenuItem
             this.bukuKreditToolStripMenuItem.Name = "bukuKreditToolStripMenuItem";
             this.bukuKreditToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.bukuKreditToolStripMenuItem.Text = "Buku Kredit";
+            this.bukuKreditToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // bukuKhususToolStripMenuItem
             this.bukuKhususToolStripMenuItem.Name = "bukuKhususToolStripMenuItem";
             this.bukuKhususToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.bukuKhususToolStripMenuItem.Text = "Buku Khusus";
+            this.bukuKhususToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // toolStripSeparator2
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(149, 6);
@@ -345,6 +351,7 @@ namespace TorriRo
             this.settingSekolahToolStripMenuItem.Name = "settingSekolahToolStripMenuItem";
             this.settingSekolahToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
             this.settingSekolahToolStripMenuItem.Text = "Setting Sekolah";
+            this.settingSekolahToolStripMenuItem.Click += new System.EventHandler(this.ToolStripMenuItem_Click);
             // laporanToolStripMenuItem
             this.laporanToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.lapTunggakanSiswaToolStripMenuItem,

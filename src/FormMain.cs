@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
+using TorriRo.Model;
 using TorriRo.Master;
 using TorriRo.Setup;
 using TorriRo.Laporan;
@@ -60,6 +63,12 @@ namespace TorriRo
                 case "jurnalUmumToolStripMenuItem":
                     form = new FormJurnalUmum();
                     break;
+                case "jurnalMemorialToolStripMenuItem":
+                    form = new FormJurnalUmum { Memorial = true };
+                    break;
+                case "jurnalBukuToolStripMenuItem":
+                    form = new FormJurnalBuku { BukuID = (int)((ToolStripMenuItem)sender).Tag };
+                    break;
                 case "saldoAwalToolStripMenuItem":
                     form = new FormSaldoAwal();
                     break;
@@ -87,6 +96,9 @@ namespace TorriRo
                 case "importDataSiswaToolStripMenuItem":
                     form = new FormSiswaImport();
                     break;
+                case "toolStripMenuItem4":
+                    form = new FormImportSQL();
+                    break;
                 case "grupAkunToolStripMenuItem":
                     form = new FormGrupAkun();
                     break;
@@ -110,6 +122,18 @@ namespace TorriRo
                     break;
                 case "userToolStripMenuItem":
                     form = new FormUser();
+                    break;
+                case "bukuDebetToolStripMenuItem":
+                    form = new FormBuku { Jenis = JenisBuku.BukuDebet };
+                    break;
+                case "bukuKreditToolStripMenuItem":
+                    form = new FormBuku { Jenis = JenisBuku.BukuKredit };
+                    break;
+                case "bukuKhususToolStripMenuItem":
+                    form = new FormBuku { Jenis = JenisBuku.BukuBalance };
+                    break;
+                case "settingSekolahToolStripMenuItem":
+                    form = new FormDepartment();
                     break;
                 case "lapTunggakanSiswaToolStripMenuItem":
                     form = new ReportTunggakanSiswa();
@@ -150,6 +174,31 @@ namespace TorriRo
                 form.MdiParent = this;
                 form.WindowState = FormWindowState.Maximized;
                 form.Show();
+            }
+        }
+
+        /// <summary>
+        /// Transaksi > Buku lists one item per book, read again each time the menu opens; each
+        /// item opens FormJurnalBuku for its BukuID (kept in Tag).
+        /// </summary>
+        private void transaksiToolStripMenuItem_DropDownOpening(object sender, EventArgs e)
+        {
+            try
+            {
+                using (var db = new TorriRoContext())
+                {
+                    bukuToolStripMenuItem1.DropDownItems.Clear();
+                    foreach (var buku in db.BukuMaster.OrderBy(b => b.NamaBuku).ToList())
+                    {
+                        var item = new ToolStripMenuItem(buku.NamaBuku) { Name = "jurnalBukuToolStripMenuItem", Tag = buku.BukuID };
+                        item.Click += ToolStripMenuItem_Click;
+                        bukuToolStripMenuItem1.DropDownItems.Add(item);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(CMasterData.ErrorMessage(ex));
             }
         }
     }
