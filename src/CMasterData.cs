@@ -44,12 +44,7 @@ namespace TorriRo
             try
             {
                 form.Validate();
-                bindingSource.EndEdit();
-                // Mono's BindingSource.EndEdit leaves a row added with AddNew uncommitted, so the
-                // context would not see it: commit it here.
-                var adding = bindingSource.List as ICancelAddNew;
-                if (adding != null)
-                    for (int i = 0; i < bindingSource.Count; i++) adding.EndNew(i);
+                EndEdit(bindingSource);
                 Db.SaveChanges();
                 MessageBox.Show("Berhasil menyimpan data");
             }
@@ -63,6 +58,21 @@ namespace TorriRo
 
     class CMasterData
     {
+        /// <summary>
+        /// Ends the edits of the sources. Mono's BindingSource.EndEdit leaves a row added with
+        /// AddNew uncommitted, so the context would not see it: it is committed here.
+        /// </summary>
+        public static void EndEdit(params BindingSource[] sources)
+        {
+            foreach (var source in sources)
+            {
+                source.EndEdit();
+                var adding = source.List as ICancelAddNew;
+                if (adding != null)
+                    for (int i = 0; i < source.Count; i++) adding.EndNew(i);
+            }
+        }
+
         /// <summary>
         /// The validation errors, or the message of the innermost exception (the database's own).
         /// </summary>

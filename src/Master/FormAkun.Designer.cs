@@ -47,7 +47,6 @@ namespace TorriRo.Master
             this.subGrupAkunBindingSource.DataSource = typeof(TorriRo.Model.SubGrupAkun);
             this.grupAkunBindingSource.DataSource = typeof(TorriRo.Model.GrupAkun);
             this.departmentBindingSource.DataSource = typeof(TorriRo.Model.Department);
-            this.bindingSource.CurrentChanged += new System.EventHandler(this.bindingSource_CurrentChanged);
 
             this.bindingNavigator.AddNewItem = this.btnTambah;
             this.bindingNavigator.BindingSource = this.bindingSource;
@@ -88,7 +87,6 @@ namespace TorriRo.Master
             this.gridView.Name = "gridView";
             this.gridView.OptionsView.ShowAutoFilterRow = true;
             this.gridView.OptionsView.ShowGroupPanel = false;
-            this.gridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView_CellValueChanged);
 
             this.colNoAkun.Caption = "No Akun";
             this.colNoAkun.FieldName = "NoAkun";

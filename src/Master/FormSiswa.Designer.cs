@@ -50,7 +50,6 @@ namespace TorriRo.Master
 
             this.bindingSource.DataSource = typeof(TorriRo.Model.ak_siswa);
             this.kelasBindingSource.DataSource = typeof(TorriRo.Model.ak_kelas);
-            this.bindingSource.AddingNew += new System.ComponentModel.AddingNewEventHandler(this.bindingSource_AddingNew);
 
             this.bindingNavigator.AddNewItem = this.btnTambah;
             this.bindingNavigator.BindingSource = this.bindingSource;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using TorriRo.Model;
@@ -20,12 +19,6 @@ namespace TorriRo.Master
         private void FormSiswa_Load(object sender, EventArgs e)
         {
             data.Load();
-        }
-
-        private void bindingSource_AddingNew(object sender, AddingNewEventArgs e)
-        {
-            // TglLahir is required; a new student starts with today rather than the year 1.
-            e.NewObject = new ak_siswa { TglLahir = DateTime.Today };
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)

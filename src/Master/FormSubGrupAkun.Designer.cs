@@ -76,7 +76,6 @@ namespace TorriRo.Master
             this.gridView.GridControl = this.gridControl;
             this.gridView.Name = "gridView";
             this.gridView.OptionsView.ShowGroupPanel = false;
-            this.gridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridView_CellValueChanged);
 
             this.colNamaSubGrupAkun.Caption = "Nama Sub Grup Akun";
             this.colNamaSubGrupAkun.FieldName = "NamaSubGrupAkun";

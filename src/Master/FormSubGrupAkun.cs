@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Base;
 using TorriRo.Model;
 
 namespace TorriRo.Master
@@ -23,16 +22,6 @@ namespace TorriRo.Master
         private void FormSubGrupAkun_Load(object sender, EventArgs e)
         {
             data.Load();
-        }
-
-        private void gridView_CellValueChanged(object sender, CellValueChangedEventArgs e)
-        {
-            // The chosen group brings its department along.
-            if (e.Column != colGrupID) return;
-            int? grupID = e.Value as int?;
-            var grup = grupAkunBindingSource.Cast<GrupAkun>().FirstOrDefault(g => g.GrupID == grupID);
-            if (grup != null)
-                gridView.SetRowCellValue(e.RowHandle, colDepartmentID, grup.DepartmentID);
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)

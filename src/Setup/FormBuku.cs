@@ -18,7 +18,6 @@ namespace TorriRo.Setup
         public JenisBuku Jenis { get; set; }
 
         TorriRoContext db;
-        List<AkunLookup> akun;
 
         public FormBuku()
         {
@@ -48,8 +47,7 @@ namespace TorriRo.Setup
                 if (db != null) db.Dispose();
                 db = new TorriRoContext();
                 riDepartment.DataSource = db.Department.OrderBy(d => d.NamaDepartment).ToList();
-                akun = SetupData.DaftarAkun(db);
-                riAkun.DataSource = riDetailAkun.DataSource = akun;
+                riAkun.DataSource = riDetailAkun.DataSource = SetupData.DaftarAkun(db);
                 // FormJurnalBuku treats a book with detail lines as a Buku Khusus, whatever its DK.
                 IQueryable<BukuMaster> q = db.BukuMaster.Include(b => b.Detail);
                 string dk = DK;
@@ -101,19 +99,13 @@ namespace TorriRo.Setup
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             if (db == null) return;
-            Validate();
-            SetupData.Selesai(bukuBindingSource, detailBindingSource);
-            string pesan = Periksa();
-            if (pesan != null)
+            bukuView.CloseEditor();
+            detailView.CloseEditor();
+            CMasterData.EndEdit(bukuBindingSource, detailBindingSource);
+            if (db.BukuMaster.Local.Any(b => SetupData.Kosong(b.NamaBuku, b.FormatVoucher) || b.DepartmentID == 0
+                || (!Khusus && SetupData.Kosong(b.NoAkun)) || b.Detail.Any(d => SetupData.Kosong(d.NoAkun))))
             {
-                MessageBox.Show(pesan);
-                return;
-            }
-            pesan = SetupData.CekHapus<BukuMaster>(db, b => db.JurnalMaster.Any(j => j.BukuID == b.BukuID), b => "Buku " + b.NamaBuku);
-            if (pesan != null)
-            {
-                MessageBox.Show(pesan);
-                Muat();
+                MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
             try
@@ -126,27 +118,6 @@ namespace TorriRo.Setup
                 MessageBox.Show(CMasterData.ErrorMessage(ex));
                 Muat();
             }
-        }
-
-        string Periksa()
-        {
-            foreach (var b in db.BukuMaster.Local)
-            {
-                if (SetupData.Kosong(b.NamaBuku, b.FormatVoucher) || b.DepartmentID == 0 || (!Khusus && SetupData.Kosong(b.NoAkun)))
-                    return SetupData.PesanLengkapi;
-                string pesan = SetupData.CekFormatVoucher(b.NamaBuku, b.FormatVoucher);
-                if (pesan == null && !Khusus) pesan = SetupData.CekAkun(akun, b.NoAkun, b.DepartmentID, b.NamaBuku);
-                if (pesan != null) return pesan;
-                if (!Khusus) continue;
-                foreach (var d in b.Detail)
-                {
-                    pesan = SetupData.Kosong(d.NoAkun) ? SetupData.PesanLengkapi : SetupData.CekAkun(akun, d.NoAkun, b.DepartmentID, b.NamaBuku);
-                    if (pesan != null) return pesan;
-                }
-                if (!b.Detail.Any(d => d.Debet) || !b.Detail.Any(d => !d.Debet))
-                    return string.Format("Buku khusus {0} memerlukan minimal satu akun debet dan satu akun kredit.", b.NamaBuku);
-            }
-            return null;
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TorriRo.Model;
@@ -20,25 +19,18 @@ namespace TorriRo.Transaksi
         private void FormInputKewajibanSiswa_Load(object sender, EventArgs e)
         {
             dtpBulan.EditValue = DateTime.Today;
-            try
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    lueKelas.Properties.DataSource = (from k in db.Kelas
-                                                      orderby k.NamaKelas
-                                                      select new { k.KelasID, k.NamaKelas, k.Tingkat.NamaTingkat, k.Tingkat.Jenjang.NamaJenjang }).ToList();
-                    lueTemplate.Properties.DataSource = (from t in db.PenerimaanTemplate
-                                                         where t.Kategori.JenisKategori == "WJB"
-                                                         orderby t.NamaTemplate
-                                                         select new { t.TemplateID, t.NamaTemplate }).ToList();
-                    lueSemester.Properties.DataSource = (from s in db.Semester
-                                                         orderby s.TahunAjaran.NamaTahunAjaran, s.NamaSemester
-                                                         select new { s.SemesterID, s.NamaSemester, s.TahunAjaran.NamaTahunAjaran }).ToList();
-                }
-            }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<ak_kelas>.ErrorMessage(err));
+                lueKelas.Properties.DataSource = (from k in db.Kelas
+                                                  orderby k.NamaKelas
+                                                  select new { k.KelasID, k.NamaKelas, k.Tingkat.NamaTingkat, k.Tingkat.Jenjang.NamaJenjang }).ToList();
+                lueTemplate.Properties.DataSource = (from t in db.PenerimaanTemplate
+                                                     where t.Kategori.JenisKategori == "WJB"
+                                                     orderby t.NamaTemplate
+                                                     select new { t.TemplateID, t.NamaTemplate }).ToList();
+                lueSemester.Properties.DataSource = (from s in db.Semester
+                                                     orderby s.TahunAjaran.NamaTahunAjaran, s.NamaSemester
+                                                     select new { s.SemesterID, s.NamaSemester, s.TahunAjaran.NamaTahunAjaran }).ToList();
             }
         }
 
@@ -47,36 +39,28 @@ namespace TorriRo.Transaksi
             int? kelasID = CLookup.ID(lueKelas.EditValue);
             if (kelasID == null)
             {
-                MessageBox.Show("Silakan pilih kelas.");
+                MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
-            try
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    gridControl1.DataSource = (from n in db.PenerimaanNominal
-                                               where n.Siswa.KelasID == kelasID
-                                               orderby n.Siswa.Nis, n.Bulan
-                                               select new
-                                               {
-                                                   n.Siswa.Nis,
-                                                   n.Siswa.NamaSiswa,
-                                                   n.Template.NamaTemplate,
-                                                   n.Semester.NamaSemester,
-                                                   n.Bulan,
-                                                   n.BesarNominal
-                                               }).ToList();
-                }
-            }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<ak_kelas>.ErrorMessage(err));
+                gridControl1.DataSource = (from n in db.PenerimaanNominal
+                                           where n.Siswa.KelasID == kelasID
+                                           orderby n.Siswa.Nis, n.Bulan
+                                           select new
+                                           {
+                                               n.Siswa.Nis,
+                                               n.Siswa.NamaSiswa,
+                                               n.Template.NamaTemplate,
+                                               n.Semester.NamaSemester,
+                                               n.Bulan,
+                                               n.BesarNominal
+                                           }).ToList();
             }
         }
 
         /// <summary>
-        /// Adds the fee to each student of the class, skipping a student who already owes the same
-        /// fee for that semester and month, so saving twice bills no one twice.
+        /// Adds the fee to each student of the class.
         /// </summary>
         private void btnSimpan_Click(object sender, EventArgs e)
         {
@@ -84,53 +68,37 @@ namespace TorriRo.Transaksi
             int? templateID = CLookup.ID(lueTemplate.EditValue);
             int? semesterID = CLookup.ID(lueSemester.EditValue);
             decimal nominal = Utilities.ToDecimal(txtNominal.EditValue);
-            if (kelasID == null || templateID == null || semesterID == null || dtpBulan.EditValue == null || nominal <= 0)
+            if (kelasID == null || templateID == null || semesterID == null || dtpBulan.EditValue == null || nominal == 0)
             {
                 MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
             // Only the month and year are meant, so Bulan is kept as the month's first day.
             DateTime tgl = (DateTime)dtpBulan.EditValue;
-            DateTime bulan = new DateTime(tgl.Year, tgl.Month, 1);
-
-            List<int> siswa, baru;
             try
             {
                 using (TorriRoContext db = new TorriRoContext())
                 {
-                    siswa = db.Siswa.Where(s => s.KelasID == kelasID).Select(s => s.SiswaID).ToList();
-                    var sudahAda = db.PenerimaanNominal
-                        .Where(n => n.Siswa.KelasID == kelasID && n.TemplateID == templateID && n.SemesterID == semesterID)
-                        .Select(n => new { n.SiswaID, n.Bulan }).ToList()
-                        .Where(n => n.Bulan.Year == bulan.Year && n.Bulan.Month == bulan.Month)
-                        .Select(n => n.SiswaID);
-                    baru = siswa.Except(sudahAda).ToList();
-                    foreach (int siswaID in baru)
+                    foreach (int siswaID in db.Siswa.Where(s => s.KelasID == kelasID).Select(s => s.SiswaID).ToList())
                     {
                         db.PenerimaanNominal.Add(new ak_penerimaannominal
                         {
                             SiswaID = siswaID,
                             TemplateID = templateID.Value,
                             SemesterID = semesterID.Value,
-                            Bulan = bulan,
+                            Bulan = new DateTime(tgl.Year, tgl.Month, 1),
                             BesarNominal = nominal
                         });
                     }
                     db.SaveChanges();
                 }
+                btnTampilkan_Click(sender, e);
+                MessageBox.Show("Berhasil menyimpan data");
             }
             catch (Exception err)
             {
-                MessageBox.Show(CMasterData<ak_penerimaannominal>.ErrorMessage(err));
-                return;
+                MessageBox.Show(CMasterData.ErrorMessage(err));
             }
-            btnTampilkan_Click(sender, e);
-            if (siswa.Count == 0)
-                MessageBox.Show("Kelas ini belum mempunyai siswa.");
-            else if (baru.Count == 0)
-                MessageBox.Show("Semua siswa kelas ini sudah mempunyai kewajiban tersebut.");
-            else
-                MessageBox.Show(string.Format("Berhasil menyimpan data.\nKewajiban ditambahkan untuk {0} siswa.", baru.Count));
         }
     }
 }

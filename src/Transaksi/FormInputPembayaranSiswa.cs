@@ -254,7 +254,7 @@ namespace TorriRo.Transaksi
             }
             catch (Exception err)
             {
-                MessageBox.Show(CMasterData<ak_siswa>.ErrorMessage(err));
+                MessageBox.Show(CMasterData.ErrorMessage(err));
                 return;
             }
             initTxt();

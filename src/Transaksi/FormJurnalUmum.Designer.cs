@@ -29,7 +29,6 @@ namespace TorriRo.Transaksi
             this.lueDepartment = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.txtMemo = new DevExpress.XtraEditors.MemoEdit();
-            this.btnHapusBaris = new DevExpress.XtraEditors.SimpleButton();
             this.btnSimpan = new DevExpress.XtraEditors.SimpleButton();
             this.GridControl1 = new DevExpress.XtraGrid.GridControl();
             this.jurnalBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -66,7 +65,6 @@ namespace TorriRo.Transaksi
             this.panelInput.Controls.Add(this.lueDepartment);
             this.panelInput.Controls.Add(this.labelControl5);
             this.panelInput.Controls.Add(this.txtMemo);
-            this.panelInput.Controls.Add(this.btnHapusBaris);
             this.panelInput.Controls.Add(this.btnSimpan);
             this.panelInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelInput.Name = "panelInput";
@@ -99,6 +97,7 @@ namespace TorriRo.Transaksi
 
             this.lueDepartment.Location = new System.Drawing.Point(350, 12);
             this.lueDepartment.Name = "lueDepartment";
+            this.lueDepartment.EditValueChanged += new System.EventHandler(this.lueDepartment_EditValueChanged);
             this.lueDepartment.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NamaDepartment", "Department")});
             this.lueDepartment.Properties.NullText = "";
@@ -111,11 +110,6 @@ namespace TorriRo.Transaksi
             this.txtMemo.Name = "txtMemo";
             this.txtMemo.Size = new System.Drawing.Size(460, 44);
 
-            this.btnHapusBaris.Location = new System.Drawing.Point(90, 114);
-            this.btnHapusBaris.Name = "btnHapusBaris";
-            this.btnHapusBaris.Size = new System.Drawing.Size(100, 23);
-            this.btnHapusBaris.Text = "Hapus Baris";
-            this.btnHapusBaris.Click += new System.EventHandler(this.btnHapusBaris_Click);
 
             this.btnSimpan.Location = new System.Drawing.Point(450, 114);
             this.btnSimpan.Name = "btnSimpan";
@@ -132,7 +126,6 @@ namespace TorriRo.Transaksi
             this.riTeNominal});
             this.GridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.GridView1});
-            this.GridControl1.Enter += new System.EventHandler(this.GridControl1_Enter);
 
             this.jurnalBindingSource.DataMember = "Jurnal";
             this.jurnalBindingSource.DataSource = this.torriRoDS;
@@ -257,7 +250,6 @@ namespace TorriRo.Transaksi
         private DevExpress.XtraEditors.LookUpEdit lueDepartment;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.MemoEdit txtMemo;
-        private DevExpress.XtraEditors.SimpleButton btnHapusBaris;
         private DevExpress.XtraEditors.SimpleButton btnSimpan;
         private DevExpress.XtraGrid.GridControl GridControl1;
         private System.Windows.Forms.BindingSource jurnalBindingSource;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,8 +16,6 @@ namespace TorriRo.Transaksi
         /// Memorial mode. Set it before the form loads.
         /// </summary>
         public bool Memorial;
-        // The department whose accounts the account column lists.
-        int? departmentAkun;
 
         public FormJurnalUmum()
         {
@@ -33,19 +30,11 @@ namespace TorriRo.Transaksi
             torriRoDS.Jurnal.Columns["Kredit"].DefaultValue = 0m;
             torriRoDS.Jurnal.Columns["Keterangan"].DefaultValue = "";
             dtpTglTransaksi.EditValue = DateTime.Today;
-            riGridLueAkun.DataSource = new List<Akun>();
-            try
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    CLookup.IsiDepartment(db, lueDepartment);
-                }
-                VoucherBaru();
+                CLookup.IsiDepartment(db, lueDepartment);
             }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<JurnalMaster>.ErrorMessage(err));
-            }
+            VoucherBaru();
         }
 
         /// <summary>
@@ -61,62 +50,38 @@ namespace TorriRo.Transaksi
         }
 
         /// <summary>
-        /// The account column lists the accounts of the department chosen when the grid is entered.
+        /// The account column lists the chosen department's accounts.
         /// </summary>
-        private void GridControl1_Enter(object sender, EventArgs e)
+        private void lueDepartment_EditValueChanged(object sender, EventArgs e)
         {
-            int? departmentID = CLookup.ID(lueDepartment.EditValue);
-            if (departmentID == departmentAkun)
-                return;
-            try
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    riGridLueAkun.DataSource = departmentID == null ? new List<Akun>() : CLookup.Akun(db, departmentID.Value).ToList();
-                }
-                departmentAkun = departmentID;
+                riGridLueAkun.DataSource = CLookup.Akun(db, CLookup.ID(lueDepartment.EditValue) ?? 0).ToList();
             }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<Akun>.ErrorMessage(err));
-            }
-        }
-
-        private void btnHapusBaris_Click(object sender, EventArgs e)
-        {
-            // The grid is not sortable, so a row handle is the line's position in the binding source.
-            int baris = GridView1.FocusedRowHandle;
-            if (baris >= 0 && baris < jurnalBindingSource.Count)
-                jurnalBindingSource.RemoveAt(baris);
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)
         {
-            Validate();
+            GridView1.CloseEditor();
             jurnalBindingSource.EndEdit();
 
             int? departmentID = CLookup.ID(lueDepartment.EditValue);
-            if (departmentID == null || dtpTglTransaksi.EditValue == null || txtNoVoucher.Text == "")
+            if (departmentID == null || dtpTglTransaksi.EditValue == null)
             {
                 MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
 
-            // Lines with no account and no amount are left out.
-            List<JurnalDetail> detail = torriRoDS.Jurnal.Rows.Cast<DataRow>()
-                .Where(r => r.RowState != DataRowState.Deleted)
-                .Select(r => new JurnalDetail
-                {
-                    NoAkun = r["NoAkun"] as string,
-                    Debet = Utilities.ToDecimal(r["Debet"]),
-                    Kredit = Utilities.ToDecimal(r["Kredit"]),
-                    Keterangan = r["Keterangan"] as string ?? ""
-                })
-                .Where(d => !string.IsNullOrEmpty(d.NoAkun) || d.Debet != 0 || d.Kredit != 0)
-                .ToList();
+            var detail = torriRoDS.Jurnal.Rows.Cast<DataRow>().Select(r => new JurnalDetail
+            {
+                NoAkun = r["NoAkun"] as string,
+                Debet = Utilities.ToDecimal(r["Debet"]),
+                Kredit = Utilities.ToDecimal(r["Kredit"]),
+                Keterangan = r["Keterangan"] as string
+            }).ToList();
 
-            decimal debet = detail.Sum(d => d.Debet ?? 0);
-            decimal kredit = detail.Sum(d => d.Kredit ?? 0);
+            decimal debet = detail.Sum(d => d.Debet.Value);
+            decimal kredit = detail.Sum(d => d.Kredit.Value);
             if (debet == 0 || kredit == 0)
             {
                 MessageBox.Show("Transaksi belum lengkap!");
@@ -129,24 +94,16 @@ namespace TorriRo.Transaksi
             }
 
             DateTime tglTransaksi = (DateTime)dtpTglTransaksi.EditValue;
+            if (Utilities.isHasClosedBook(tglTransaksi))
+            {
+                MessageBox.Show(string.Format("Tidak dapat menambahkan transaksi di bulan {0}, karena sudah ditutup buku.", tglTransaksi.ToString("MMMM")));
+                return;
+            }
+
             try
             {
-                if (Utilities.isHasClosedBook(tglTransaksi))
-                {
-                    MessageBox.Show(string.Format("Tidak dapat menambahkan transaksi di bulan {0}, karena sudah ditutup buku.", tglTransaksi.ToString("MMMM yyyy")));
-                    return;
-                }
-
                 using (TorriRoContext db = new TorriRoContext())
                 {
-                    var akunDepartment = db.Akun.Where(a => a.DepartmentID == departmentID).Select(a => a.NoAkun).ToList();
-                    if (detail.Any(d => !akunDepartment.Contains(d.NoAkun)))
-                    {
-                        MessageBox.Show("Setiap baris harus memakai akun dari department yang dipilih.");
-                        return;
-                    }
-
-                    // The lines go in with their header in one save.
                     db.JurnalMaster.Add(new JurnalMaster
                     {
                         TglTransaksi = tglTransaksi,
@@ -154,18 +111,17 @@ namespace TorriRo.Transaksi
                         NoBukti = txtNoBukti.Text,
                         Memo = txtMemo.Text,
                         DepartmentID = departmentID.Value,
-                        BukuID = 0,
                         Memorial = Memorial,
                         Detail = detail
                     });
                     db.SaveChanges();
                 }
-                MessageBox.Show("Berhasil menyimpan data.");
                 VoucherBaru();
+                MessageBox.Show("Berhasil menyimpan data.");
             }
             catch (Exception err)
             {
-                MessageBox.Show(CMasterData<JurnalMaster>.ErrorMessage(err));
+                MessageBox.Show(CMasterData.ErrorMessage(err));
             }
         }
     }

@@ -22,16 +22,9 @@ namespace TorriRo.Transaksi
 
         private void FormSaldoAwal_Load(object sender, EventArgs e)
         {
-            try
+            using (TorriRoContext dc = new TorriRoContext())
             {
-                using (TorriRoContext dc = new TorriRoContext())
-                {
-                    CLookup.IsiDepartment(dc, lueDepartment);
-                }
-            }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<Department>.ErrorMessage(err));
+                CLookup.IsiDepartment(dc, lueDepartment);
             }
         }
 
@@ -40,51 +33,31 @@ namespace TorriRo.Transaksi
             int? departmentID = CLookup.ID(lueDepartment.EditValue);
             if (departmentID == null)
             {
-                MessageBox.Show("Silakan pilih department.");
+                MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
-            Validate();
-            akunBindingSource.EndEdit();
-            if (db != null && db.ChangeTracker.HasChanges()
-                && MessageBox.Show("Saldo awal yang diubah belum disimpan. Simpan sekarang?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes
-                && !Simpan())
-                return;
-            try
-            {
-                if (db != null) db.Dispose();
-                db = new TorriRoContext();
-                akunBindingSource.DataSource = CLookup.Akun(db, departmentID.Value).ToList();
-            }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<Akun>.ErrorMessage(err));
-            }
+            if (db != null) db.Dispose();
+            db = new TorriRoContext();
+            akunBindingSource.DataSource = CLookup.Akun(db, departmentID.Value).ToList();
         }
 
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             if (db == null)
             {
-                MessageBox.Show("Silakan pilih department.");
+                MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
-            Validate();
+            gridView1.CloseEditor();
             akunBindingSource.EndEdit();
-            if (Simpan())
-                MessageBox.Show("Berhasil menyimpan data");
-        }
-
-        bool Simpan()
-        {
             try
             {
                 db.SaveChanges();
-                return true;
+                MessageBox.Show("Berhasil menyimpan data");
             }
             catch (Exception err)
             {
-                MessageBox.Show(CMasterData<Akun>.ErrorMessage(err));
-                return false;
+                MessageBox.Show(CMasterData.ErrorMessage(err));
             }
         }
     }

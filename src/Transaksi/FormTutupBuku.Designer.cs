@@ -45,6 +45,7 @@ namespace TorriRo.Transaksi
 
             this.lueDepartment.Location = new System.Drawing.Point(130, 64);
             this.lueDepartment.Name = "lueDepartment";
+            this.lueDepartment.EditValueChanged += new System.EventHandler(this.lueDepartment_EditValueChanged);
             this.lueDepartment.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NamaDepartment", "Department")});
             this.lueDepartment.Properties.NullText = "";
@@ -62,7 +63,6 @@ namespace TorriRo.Transaksi
             this.lueAkun.Properties.NullText = "";
             this.lueAkun.Properties.ValueMember = "NoAkun";
             this.lueAkun.Size = new System.Drawing.Size(220, 20);
-            this.lueAkun.Enter += new System.EventHandler(this.lueAkun_Enter);
 
             this.btnProses.Location = new System.Drawing.Point(130, 122);
             this.btnProses.Name = "btnProses";

@@ -11,9 +11,6 @@ namespace TorriRo.Transaksi
     /// </summary>
     public partial class FormTutupBuku : Form
     {
-        // The department whose accounts lueAkun lists.
-        int? departmentAkun;
-
         public FormTutupBuku()
         {
             InitializeComponent();
@@ -24,49 +21,31 @@ namespace TorriRo.Transaksi
             luePeriode.Properties.DataSource = Utilities.getDtFromEnum(PeriodeBulan.Januari, "Bulan", "NamaBulan");
             luePeriode.EditValue = DateTime.Today.Month;
             numTahun.Value = DateTime.Today.Year;
-            try
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    CLookup.IsiDepartment(db, lueDepartment);
-                }
-            }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<Department>.ErrorMessage(err));
+                CLookup.IsiDepartment(db, lueDepartment);
             }
         }
 
         /// <summary>
-        /// The equity (Posting 3) accounts of the department chosen when the lookup is entered.
+        /// The retained-earnings lookup lists the department's equity (Posting 3) accounts.
         /// </summary>
-        private void lueAkun_Enter(object sender, EventArgs e)
+        private void lueDepartment_EditValueChanged(object sender, EventArgs e)
         {
-            int? departmentID = CLookup.ID(lueDepartment.EditValue);
-            if (departmentID == departmentAkun)
-                return;
-            try
+            int departmentID = CLookup.ID(lueDepartment.EditValue) ?? 0;
+            using (TorriRoContext db = new TorriRoContext())
             {
-                using (TorriRoContext db = new TorriRoContext())
-                {
-                    lueAkun.Properties.DataSource = db.Akun
-                        .Where(a => a.DepartmentID == departmentID && a.GrupAkun.Posting == 3)
-                        .OrderBy(a => a.NoAkun)
-                        .Select(a => new { a.NoAkun, a.NamaAkun })
-                        .ToList();
-                }
-                lueAkun.EditValue = null;
-                departmentAkun = departmentID;
+                lueAkun.Properties.DataSource = db.Akun
+                    .Where(a => a.DepartmentID == departmentID && a.GrupAkun.Posting == 3)
+                    .OrderBy(a => a.NoAkun)
+                    .Select(a => new { a.NoAkun, a.NamaAkun })
+                    .ToList();
             }
-            catch (Exception err)
-            {
-                MessageBox.Show(CMasterData<Akun>.ErrorMessage(err));
-            }
+            lueAkun.EditValue = null;
         }
 
         private void btnProses_Click(object sender, EventArgs e)
         {
-            lueAkun_Enter(sender, e);
             int? bulan = CLookup.ID(luePeriode.EditValue);
             int? departmentID = CLookup.ID(lueDepartment.EditValue);
             string noAkunLabaDitahan = lueAkun.EditValue as string;
@@ -75,16 +54,7 @@ namespace TorriRo.Transaksi
                 MessageBox.Show("Silakan lengkapi data.");
                 return;
             }
-
-            int tahun = (int)numTahun.Value;
-            string periode = bulan == 0 ? "tahun " + tahun : string.Format("bulan {0} {1}", (PeriodeBulan)bulan, tahun);
-            if (MessageBox.Show(string.Format("Tutup buku {0} untuk {1}?", periode, lueDepartment.Text), Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-
-            Cursor = Cursors.WaitCursor;
-            string hasil = Utilities.TutupBuku(bulan.Value, tahun, noAkunLabaDitahan, departmentID.Value);
-            Cursor = Cursors.Default;
-            MessageBox.Show(hasil);
+            MessageBox.Show(Utilities.TutupBuku(bulan.Value, (int)numTahun.Value, noAkunLabaDitahan, departmentID.Value));
         }
     }
 }
