@@ -1,0 +1,161 @@
+using System;
+using System.Data;
+using System.Linq;
+using TorriRo.Model;
+using Xunit;
+
+namespace TorriRo.Tests
+{
+    /// <summary>
+    /// The bookkeeping rules in Utilities, on MariaDB through TorriRoContext.
+    /// </summary>
+    public class UtilitiesTests
+    {
+        readonly int dept;
+
+        public UtilitiesTests()
+        {
+            TestEnvironment.Reset();
+            dept = Seed.Department();
+        }
+
+        void PostMarch()
+        {
+            Seed.Jurnal(dept, new DateTime(2026, 3, 5), "JU1", Seed.Kas, 1000, 0, Seed.Pendapatan, 0, 1000);
+            Seed.Jurnal(dept, new DateTime(2026, 3, 10, 14, 30, 0), "JU2", Seed.Biaya, 600, 0, Seed.Kas, 0, 600);
+        }
+
+        static decimal Nilai(DataTable dt, string noAkun)
+        {
+            return (decimal)dt.Select("NoAkun = '" + noAkun + "'").Single()["Nilai"];
+        }
+
+        [Fact]
+        public void MonthCloseStoresSnapshotsAndClosingJournal()
+        {
+            PostMarch();
+
+            Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept));
+
+            using (var db = new TorriRoContext())
+            {
+                var labaRugi = db.LabaRugi.Where(l => l.Bulan == 3 && l.Tahun == 2026).ToList();
+                Assert.Equal(1000m, labaRugi.Single(l => l.NoAkun == Seed.Pendapatan).Nilai);
+                Assert.Equal(600m, labaRugi.Single(l => l.NoAkun == Seed.Biaya).Nilai);
+                var neraca = db.Neraca.Where(n => n.Bulan == 3 && n.Tahun == 2026).ToList();
+                Assert.Equal(400m, neraca.Single(n => n.NoAkun == Seed.Kas).Nilai);
+                Assert.Equal(400m, neraca.Single(n => n.NoAkun == Seed.LabaDitahan).Nilai);
+
+                var closing = db.JurnalMaster.Include("Detail").Single(j => j.NoVoucher == "tutupbuku");
+                Assert.Equal(1000m, closing.Detail.Single(d => d.NoAkun == Seed.Pendapatan).Debet);
+                Assert.Equal(600m, closing.Detail.Single(d => d.NoAkun == Seed.Biaya).Kredit);
+                Assert.Equal(400m, closing.Detail.Single(d => d.NoAkun == Seed.LabaDitahan).Kredit);
+                Assert.True(db.JurnalMaster.All(j => j.TutupBulan));
+            }
+        }
+
+        [Fact]
+        public void ClosedPeriodIsRefusedTheSecondTime()
+        {
+            PostMarch();
+            Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept);
+
+            Assert.Equal("Maaf, periode bulan Maret 2026 sudah pernah ditutup buku.", Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept));
+        }
+
+        [Fact]
+        public void UnbalancedJournalsAreRefused()
+        {
+            Seed.Jurnal(dept, new DateTime(2026, 4, 2), "JU3", Seed.Kas, 500, 0, Seed.Pendapatan, 0, 400);
+
+            Assert.Equal("Transaksi belum seimbang", Utilities.TutupBuku(4, 2026, Seed.LabaDitahan, dept));
+            using (var db = new TorriRoContext())
+                Assert.Empty(db.LabaRugi.ToList());
+        }
+
+        [Fact]
+        public void YearCloseWaitsForEveryMonth()
+        {
+            PostMarch();
+            Seed.Jurnal(dept, new DateTime(2026, 5, 2), "JU4", Seed.Kas, 50, 0, Seed.Modal, 0, 50);
+            Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept);
+
+            Assert.Equal("Maaf, ada bulan yang belum ditutup buku.\nSilakan tutup buku semua bulan dulu.", Utilities.TutupBuku(0, 2026, Seed.LabaDitahan, dept));
+
+            Utilities.TutupBuku(5, 2026, Seed.LabaDitahan, dept);
+            Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(0, 2026, Seed.LabaDitahan, dept));
+        }
+
+        [Fact]
+        public void NoVoucherContinuesTheHighestCounterOfItsPattern()
+        {
+            Assert.Equal("JU-0001", Utilities.getNoVoucher("JU-####", JurnalType.JurnalUmum));
+
+            Seed.Jurnal(dept, DateTime.Today, "JU-0012", Seed.Kas, 1, 0, Seed.Modal, 0, 1);
+            Seed.Jurnal(dept, DateTime.Today, "JU-0007", Seed.Kas, 1, 0, Seed.Modal, 0, 1);
+            Seed.Jurnal(dept, DateTime.Today, "JU-00099", Seed.Kas, 1, 0, Seed.Modal, 0, 1);
+
+            Assert.Equal("JU-0013", Utilities.getNoVoucher("JU-####", JurnalType.JurnalUmum));
+            Assert.Equal("JU-0001", Utilities.getNoVoucher("JU-####", JurnalType.JurnalMemorial));
+            Assert.Equal(DateTime.Now.ToString("yyMM") + "-000001", Utilities.getNoVoucher(CConstant.GLVoucherPattern, JurnalType.JurnalUmum));
+        }
+
+        [Fact]
+        public void HasClosedBookOnlyForTheClosedMonthOfThatYear()
+        {
+            PostMarch();
+            Assert.False(Utilities.isHasClosedBook(new DateTime(2026, 3, 20)));
+
+            Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept);
+
+            Assert.True(Utilities.isHasClosedBook(new DateTime(2026, 3, 20)));
+            Assert.False(Utilities.isHasClosedBook(new DateTime(2025, 3, 20)));
+            Assert.False(Utilities.isHasClosedBook(new DateTime(2026, 4, 1)));
+        }
+
+        [Fact]
+        public void LabaRugiAndNeracaBalance()
+        {
+            using (var db = new TorriRoContext())
+            {
+                db.Akun.Find(Seed.Kas).SaldoAwal = 100;
+                db.Akun.Find(Seed.Modal).SaldoAwal = 100;
+                db.SaveChanges();
+            }
+            PostMarch();
+            var awal = new DateTime(2026, 3, 1);
+            var akhir = new DateTime(2026, 3, 31, 23, 59, 59);
+
+            var labaRugi = Utilities.getLabaRugiDT(awal, akhir, dept);
+            Assert.Equal(2, labaRugi.Rows.Count);
+            Assert.Equal(1000m, Nilai(labaRugi, Seed.Pendapatan));
+            Assert.Equal(600m, Nilai(labaRugi, Seed.Biaya));
+
+            var neraca = Utilities.getNeracaDT(awal, akhir, Seed.LabaDitahan, dept);
+            Assert.Equal(4, neraca.Rows.Count);
+            Assert.Equal(500m, Nilai(neraca, Seed.Kas));
+            Assert.Equal(100m, Nilai(neraca, Seed.Modal));
+            Assert.Equal(400m, Nilai(neraca, Seed.LabaDitahan));
+            Assert.Equal(0m, Nilai(neraca, Seed.Hutang));
+        }
+
+        [Fact]
+        public void EncodedPasswordIsReadBackBySettings()
+        {
+            try
+            {
+                TestEnvironment.SaveSettings("db.sekolah", "sekolah", "tu", "rahasia#1");
+                Assert.NotEqual("rahasia#1", RegUtil.LoadReg(CConstant.ApplicationName, "DbPassword", ""));
+
+                CConstant.RetrieveAllSetting();
+
+                Assert.Equal("rahasia#1", CConstant.DbPassword);
+                Assert.Equal("db.sekolah", CConstant.DbDataSource);
+            }
+            finally
+            {
+                TestEnvironment.RestoreSettings();
+            }
+        }
+    }
+}
