@@ -20,13 +20,13 @@ namespace TorriRo.Tests
     /// </summary>
     static class TestEnvironment
     {
-        public const string Database = "torriro_test";
+        public static readonly string Database = Environment.GetEnvironmentVariable("TORRIRO_TEST_DB") ?? "torriro_test";
         static bool ready;
 
         public static void Start()
         {
             if (ready) return;
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "torriro-test-registry"));
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "registry-" + Database));
             RestoreSettings();
             Execute("DROP DATABASE IF EXISTS `" + Database + "`", false);
             using (var db = new TorriRoContext()) db.Database.Initialize(false);
