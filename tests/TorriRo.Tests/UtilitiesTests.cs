@@ -159,3 +159,38 @@ namespace TorriRo.Tests
         }
     }
 }
+
+namespace TorriRo.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void FormMainOpensWithItsMenusWithoutTheDatabase()
+        {
+            TestEnvironment.Start();
+            try
+            {
+                TestEnvironment.SaveSettings("127.0.0.1", TestEnvironment.Database, "torriro", "bukan-sandinya");
+                CConstant.RetrieveAllSetting();
+                CConstant.DriverType = "MySql.Data.MySqlClient";
+
+                string[] menus = Ui.Run(() =>
+                {
+                    using (var main = new FormMain())
+                    {
+                        main.Show();
+                        System.Windows.Forms.Application.DoEvents();
+                        Assert.True(main.IsMdiContainer);
+                        return main.MainMenuStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Select(i => i.Text).ToArray();
+                    }
+                });
+
+                Assert.Equal(new[] { "File", "Transaksi", "Master", "Data Transaksi", "Setup", "Laporan", "Window" }, menus);
+            }
+            finally
+            {
+                TestEnvironment.RestoreSettings();
+            }
+        }
+    }
+}
