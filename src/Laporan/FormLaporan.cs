@@ -186,13 +186,9 @@ namespace TorriRo.Laporan
 
             TglAwal = dtpDari.EditValue == null || !Ada(Masukan.Dari) ? DateTime.MinValue : (DateTime)dtpDari.EditValue;
             TglAkhir = dtpSampai.EditValue == null || !Ada(Masukan.Sampai) ? DateTime.MaxValue : (DateTime)dtpSampai.EditValue;
+            Utilities.SwapValue(ref TglAwal, ref TglAkhir);
             Utilities.AddTimePart(ref TglAwal, false);
             Utilities.AddTimePart(ref TglAkhir, true);
-            if (TglAwal > TglAkhir)
-            {
-                MessageBox.Show("Tanggal Dari melewati tanggal Sampai.");
-                return;
-            }
             DepartmentID = Ada(Masukan.Department) ? Utilities.ToInt(lueDepartment.EditValue) : 0;
             KelasID = Ada(Masukan.Kelas) ? Utilities.ToInt(lueKelas.EditValue) : 0;
             NoAkun = Ada(Masukan.Akun) && lueAkun.EditValue != null ? lueAkun.EditValue.ToString() : null;
