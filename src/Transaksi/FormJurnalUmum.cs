@@ -63,7 +63,7 @@ namespace TorriRo.Transaksi
         private void btnSimpan_Click(object sender, EventArgs e)
         {
             GridView1.CloseEditor();
-            jurnalBindingSource.EndEdit();
+            CMasterData.EndEdit(jurnalBindingSource);
 
             int? departmentID = CLookup.ID(lueDepartment.EditValue);
             if (departmentID == null || dtpTglTransaksi.EditValue == null)
