@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -74,11 +73,6 @@ namespace TorriRo.Tests
             jurnal.Close();
         }
 
-        static T Field<T>(Screen screen, string name)
-        {
-            return (T)typeof(FormLaporan).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen.Form);
-        }
-
         /// <summary>
         /// Sets the inputs given (null leaves one as the screen has it) and presses Tampilkan;
         /// returns the MessageBox text it led to.
@@ -87,12 +81,12 @@ namespace TorriRo.Tests
         {
             Ui.Run(() =>
             {
-                if (dari != null) Field<DateEdit>(screen, "dtpDari").EditValue = dari;
-                if (sampai != null) Field<DateEdit>(screen, "dtpSampai").EditValue = sampai;
-                if (department != null) Field<LookUpEdit>(screen, "lueDepartment").EditValue = department;
-                if (kelas != null) Field<LookUpEdit>(screen, "lueKelas").EditValue = kelas;
-                if (akun != null) Field<LookUpEdit>(screen, "lueAkun").EditValue = akun;
-                Field<SimpleButton>(screen, "btnTampilkan").PerformClick();
+                if (dari != null) screen.Get<DateEdit>("dtpDari").EditValue = dari;
+                if (sampai != null) screen.Get<DateEdit>("dtpSampai").EditValue = sampai;
+                if (department != null) screen.Get<LookUpEdit>("lueDepartment").EditValue = department;
+                if (kelas != null) screen.Get<LookUpEdit>("lueKelas").EditValue = kelas;
+                if (akun != null) screen.Get<LookUpEdit>("lueAkun").EditValue = akun;
+                screen.Get<SimpleButton>("btnTampilkan").PerformClick();
                 Application.DoEvents();
             });
             return Ui.LastMessage();
@@ -105,7 +99,7 @@ namespace TorriRo.Tests
         {
             screen = Screen.Open(menuItem);
             Assert.Null(Tampilkan(screen, dari, sampai, department, kelas, akun));
-            return Field<GridView>(screen, "gridView");
+            return screen.Get<GridView>("gridView");
         }
 
         static GridView Lihat(string menuItem, DateTime? dari, DateTime? sampai, object department = null, object kelas = null, string akun = null)
@@ -126,7 +120,7 @@ namespace TorriRo.Tests
 
         static string Info(Screen screen)
         {
-            return Field<LabelControl>(screen, "lblInfo").Text;
+            return screen.Get<LabelControl>("lblInfo").Text;
         }
 
         [Fact]
@@ -269,7 +263,7 @@ namespace TorriRo.Tests
         public void TampilkanRefusesMissingInputAndOrdersAReversedPeriod()
         {
             var screen = Screen.Open("bukuBesarToolStripMenuItem");
-            var view = Field<GridView>(screen, "gridView");
+            var view = screen.Get<GridView>("gridView");
 
             Assert.Equal("Silakan lengkapi data.", Tampilkan(screen, Juli, AkhirJuli));
             Assert.Equal(0, view.RowCount);

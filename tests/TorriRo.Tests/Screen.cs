@@ -59,9 +59,16 @@ namespace TorriRo.Tests
             return Ui.Run(() => (ToolStripMenuItem)typeof(FormMain).GetField(menuItem, Private).GetValue(Main));
         }
 
+        /// <summary>
+        /// A control or component of the screen (or of the form it derives from) by its name.
+        /// </summary>
         public T Get<T>(string field)
         {
-            return (T)Form.GetType().GetField(field, Private).GetValue(Form);
+            for (Type type = Form.GetType(); ; type = type.BaseType)
+            {
+                var info = type.GetField(field, Private | BindingFlags.DeclaredOnly);
+                if (info != null) return (T)info.GetValue(Form);
+            }
         }
 
         /// <summary>
@@ -69,7 +76,7 @@ namespace TorriRo.Tests
         /// </summary>
         public string Click(string field)
         {
-            object control = Form.GetType().GetField(field, Private).GetValue(Form);
+            object control = Get<object>(field);
             Ui.Run(() =>
             {
                 var button = control as Button;
