@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using TorriRo.Laporan;
 using Xunit;
 
 namespace TorriRo.Tests
