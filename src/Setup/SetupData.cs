@@ -11,7 +11,6 @@ namespace TorriRo.Setup
     {
         public string NoAkun { get; set; }
         public string NamaAkun { get; set; }
-        public int DepartmentID { get; set; }
         public string Tampilan { get { return NoAkun + " - " + NamaAkun; } }
     }
 
@@ -24,7 +23,7 @@ namespace TorriRo.Setup
         public static List<AkunLookup> DaftarAkun(TorriRoContext db)
         {
             return db.Akun.OrderBy(a => a.NoAkun)
-                .Select(a => new AkunLookup { NoAkun = a.NoAkun, NamaAkun = a.NamaAkun, DepartmentID = a.DepartmentID })
+                .Select(a => new AkunLookup { NoAkun = a.NoAkun, NamaAkun = a.NamaAkun })
                 .ToList();
         }
 
