@@ -176,8 +176,8 @@ namespace TorriRo.Model
                         {
                             JurnalID = masterClosing.JurnalID,
                             NoAkun = dr["NoAkun"].ToString(),
-                            Debet = postingID == 4 ? (nilai > 0 ? nilai : 0) : (nilai > 0 ? 0 : nilai),
-                            Kredit = postingID == 4 ? (nilai > 0 ? 0 : nilai) : (nilai > 0 ? nilai : 0)
+                            Debet = postingID == 4 ? (nilai > 0 ? nilai : 0) : (nilai > 0 ? 0 : -nilai),
+                            Kredit = postingID == 4 ? (nilai > 0 ? 0 : -nilai) : (nilai > 0 ? nilai : 0)
                         };
                         dc.JurnalDetail.Add(detailClosing);
                     }

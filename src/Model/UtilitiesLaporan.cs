@@ -31,8 +31,9 @@ namespace TorriRo.Model
         /// <summary>
         /// One row per asset (Posting 1), liability (2) and equity (3) account of the department.
         /// Nilai is the balance at tglAkhir: SaldoAwal plus the net debit (1) or net credit (2 and
-        /// 3) of every journal up to tglAkhir. The retained-earnings account also takes the
-        /// period's profit, so that assets equal liabilities plus equity.
+        /// 3) of every journal up to tglAkhir. The retained-earnings account also takes the profit
+        /// of every journal up to tglAkhir (a closed month nets to zero through its closing
+        /// journal), so that assets equal liabilities plus equity whatever month is left open.
         /// </summary>
         public static TorriRoDS.ReportNeracaDataTable getNeracaDT(DateTime tglAwal, DateTime tglAkhir, string noAkunLabaDitahan, int departmentID)
         {
@@ -48,7 +49,7 @@ namespace TorriRo.Model
                               .ToDictionary(m => m.NoAkun, m => (m.Debet ?? 0) - (m.Kredit ?? 0));
                 FillReport(dc, dt, departmentID, new[] { 1, 2, 3 }, mutasi, 1, true);
             }
-            decimal labaRugi = getLabaRugiNominal(tglAwal, tglAkhir, departmentID);
+            decimal labaRugi = getLabaRugiNominal(DateTime.MinValue, tglAkhir, departmentID);
             foreach (System.Data.DataRow dr in dt.Rows)
                 if ((string)dr["NoAkun"] == noAkunLabaDitahan)
                     dr["Nilai"] = (decimal)dr["Nilai"] + labaRugi;

@@ -251,8 +251,9 @@ namespace TorriRo.Tests
         [Fact]
         public void NeracaBalancesAssetsWithLiabilitiesAndEquity()
         {
+            // August, with July left open: retained earnings take July's profit.
             Screen screen;
-            var view = Lihat("neracaToolStripMenuItem", out screen, Juli, AkhirJuli, dept, akun: Seed.LabaDitahan);
+            var view = Lihat("neracaToolStripMenuItem", out screen, Juli.AddMonths(1), AkhirJuli.AddMonths(1), dept, akun: Seed.LabaDitahan);
 
             Assert.Equal(4, view.RowCount);
             Assert.Equal(new object[] { 1550000m, 0m, 1000000m, 550000m }, Enumerable.Range(0, 4).Select(i => Sel(view, i, "Nilai")).ToArray());

@@ -55,6 +55,23 @@ namespace TorriRo.Tests
         }
 
         [Fact]
+        public void MonthCloseZeroesANetCreditedExpenseInABalancedJournal()
+        {
+            PostMarch();
+            Seed.Jurnal(dept, new DateTime(2026, 3, 12), "JU5", Seed.Kas, 700, 0, Seed.Biaya, 0, 700);
+
+            Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept));
+
+            using (var db = new TorriRoContext())
+            {
+                var closing = db.JurnalMaster.Include("Detail").Single(j => j.NoVoucher == "tutupbuku");
+                Assert.Equal(100m, closing.Detail.Single(d => d.NoAkun == Seed.Biaya).Debet);
+                Assert.Equal(closing.Detail.Sum(d => d.Debet), closing.Detail.Sum(d => d.Kredit));
+                Assert.Equal(0m, db.JurnalDetail.Where(d => d.NoAkun == Seed.Biaya).Sum(d => d.Debet - d.Kredit));
+            }
+        }
+
+        [Fact]
         public void ClosedPeriodIsRefusedTheSecondTime()
         {
             PostMarch();
