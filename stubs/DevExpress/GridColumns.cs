@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms controls, written for this project (DevExpress is not served
 // to this build). This file: what a grid view is described by: GridColumn and its collection,
-// footer summary items (SummaryValue computed from the view's rows), sort infos (kept, not applied),
+// footer summary items (SummaryValue computed from the view's rows), sort infos,
 // style format conditions, GridLevelNode (master-detail relations) and the view collection.
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -149,14 +149,19 @@ namespace DevExpress.XtraGrid.Columns
         protected override void ClearItems() { foreach (var c in this) c.View = null; base.ClearItems(); view.LayoutChanged(); }
     }
 
-    /// <summary>Kept as set: rows are shown in the data source's order, so row handles stay its indexes.</summary>
+    /// <summary>A column the view's rows are sorted by (ColumnView.ApplySort).</summary>
     public class GridColumnSortInfo
     {
-        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { }
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; private set; }
+        public ColumnSortOrder SortOrder { get; private set; }
     }
 
     public class GridColumnSortInfoCollection : Collection<GridColumnSortInfo>
     {
+        readonly ColumnView view;
+        internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumnSortInfo[] items) { foreach (var i in items) Add(i); }
+        protected override void InsertItem(int index, GridColumnSortInfo item) { base.InsertItem(index, item); view.ApplySort(); }
     }
 }

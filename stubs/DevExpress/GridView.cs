@@ -70,11 +70,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnView()
         {
             columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
             OptionsView.Changed = OptionsBehavior.Changed = OptionsChanged;
         }
 
         public GridColumnCollection Columns => columns;
-        public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
+        public GridColumnSortInfoCollection SortInfo { get; }
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
@@ -142,6 +143,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (notifier != null) notifier.ListChanged += OnListChanged;
             if (position != null) position.PositionChanged += OnPosition;
             focused = position != null ? Math.Max(position.Position, 0) : 0;
+            ApplySort();
             CountChanged();
             if (Live) Bind();
         }
@@ -224,6 +226,14 @@ namespace DevExpress.XtraGrid.Views.Base
             if (List.IndexOf(item) < 0) List.Add(item);
             if (position != null) position.EndEdit();
             return List.IndexOf(item);
+        }
+
+        /// <summary>Sorts a DataView source by SortInfo, so that the row handles, its indexes, follow the sorted order.</summary>
+        internal void ApplySort()
+        {
+            var dv = RowTable();
+            string sort = string.Join(", ", SortInfo.Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")));
+            if (dv != null && sort.Length > 0 && dv.Sort != sort) dv.Sort = sort;
         }
 
         DataView RowTable() => List as DataView ?? (position == null ? null : position.List as DataView);
@@ -459,6 +469,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 n.Rows.Add();
                 n.Rows[0].HeaderCell.Value = "*";
                 ApplyOptions();
+                ApplySort();
                 if (List != null) g.DataSource = List;
             }
             finally { building = false; }
@@ -691,10 +702,18 @@ namespace DevExpress.XtraGrid.Views.Base
             e.FormattingApplied = true;
         }
 
-        /// <summary>A value committed in the new item row adds a row to the source with it, and moves there.</summary>
+        /// <summary>
+        /// A value committed in the new item row adds a row to the source with it, and moves there;
+        /// after the commit has ended, since Return and Tab commit the editor's text once more.
+        /// </summary>
         void NewRowCommit(object sender, DataGridViewCellEventArgs e)
         {
             int colIndex = e.ColumnIndex;
+            if (!building) newRow.BeginInvoke((Action)(() => AddNewRowValues(colIndex)));
+        }
+
+        void AddNewRowValues(int colIndex)
+        {
             var n = newRow;
             if (building || List == null || n.Rows.Count == 0) return;
             var values = new List<KeyValuePair<GridColumn, object>>();
