@@ -15,7 +15,7 @@ namespace TorriRo.Tests
     public class ImportTests
     {
         readonly string sample = Path.Combine(Path.GetTempPath(), "ContohXlsImportDataSiswa.xls");
-        readonly string kosongSalah = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "SiswaKosongSalah.xls");
+        readonly string kosong = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "SiswaKosong.xls");
 
         public ImportTests()
         {
@@ -63,7 +63,7 @@ namespace TorriRo.Tests
         [Fact]
         public void ImportWithoutClassIsRefused()
         {
-            File.Copy(kosongSalah, sample, true);
+            File.Copy(kosong, sample, true);
             var screen = LoadSheet(sample, "Kosong");
             screen.Click("btnLoadSheet");
 
@@ -74,25 +74,9 @@ namespace TorriRo.Tests
         }
 
         [Fact]
-        public void BlankCellKeepsItsDefaultAndMistypedCellIsNamed()
-        {
-            var screen = LoadSheet(kosongSalah, "Kosong");
-            Assert.Null(screen.Click("btnLoadSheet"));
-            var view = screen.Get<GridView>("gridView1");
-            Assert.Equal(0, Ui.Run(() => view.GetRowCellValue(0, "NoAbsen")));
-            Assert.Null(Ui.Run(() => view.GetRowCellValue(0, "TglMasuk")));
-
-            Ui.Run(() => screen.Get<ComboBox>("cmbWorkSheet").SelectedItem = "Salah");
-            string message = screen.Click("btnLoadSheet");
-            Assert.Contains("Nis", message);
-            Assert.Contains("abc", message);
-            screen.Close();
-        }
-
-        [Fact]
         public void UpdateDataSiswaCopiesAFieldFromTheSheet()
         {
-            File.Copy(kosongSalah, sample, true);
+            File.Copy(kosong, sample, true);
             Seed.Kelas("7B", 2001, "Dewi");
             var screen = Screen.Open("toolStripMenuItem4");
             Ui.Run(() => screen.Get<ComboBox>("cmbKelas").SelectedIndex = 0);

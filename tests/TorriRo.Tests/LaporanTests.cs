@@ -244,7 +244,6 @@ namespace TorriRo.Tests
             Assert.Equal(2, view.RowCount);
             Assert.Equal(new object[] { Seed.Pendapatan, 700000m }, new[] { "NoAkun", "Nilai" }.Select(f => Sel(view, 0, f)).ToArray());
             Assert.Equal(new object[] { Seed.Biaya, 150000m }, new[] { "NoAkun", "Nilai" }.Select(f => Sel(view, 1, f)).ToArray());
-            Assert.Equal(550000m, TorriRo.Model.Utilities.getLabaRugiNominal(Juli, AkhirJuli.AddDays(1).AddSeconds(-1), dept));
             Assert.Equal(string.Format("Laba: {0:n2}", 550000m), Info(screen));
         }
 

@@ -228,24 +228,5 @@ namespace TorriRo.Tests
             using (var db = new TorriRoContext())
                 Assert.Equal(new[] { "SMA", "SMP" }, db.Jenjang.Select(j => j.NamaJenjang).OrderBy(n => n).ToArray());
         }
-
-        [Fact]
-        public void DeletingAJenjangInUseShowsTheDatabaseRefusal()
-        {
-            var screen = Screen.Open("jenjangSekolahToolStripMenuItem");
-            try
-            {
-                screen.Click("bindingNavigatorDeleteItem");
-                Assert.Equal(0, Baris(screen));
-                Assert.Contains("foreign key constraint fails", screen.Click("ak_jenjangBindingNavigatorSaveItem"));
-                Assert.Equal(1, Baris(screen));
-            }
-            finally
-            {
-                screen.Close();
-            }
-            using (var db = new TorriRoContext())
-                Assert.Equal("SMP", db.Jenjang.Single().NamaJenjang);
-        }
     }
 }

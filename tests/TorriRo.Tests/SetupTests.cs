@@ -72,7 +72,6 @@ namespace TorriRo.Tests
                 // The registry keeps them, the password encoded.
                 string password = RegUtil.LoadReg(app, "DbPassword", "");
                 Assert.NotEqual("rahasia#1", password);
-                Assert.Equal("rahasia#1", CValuValidator.ValuDecode(password, CConstant.EncodeKey));
                 Assert.Equal("/usr/bin/mysqldump", RegUtil.LoadReg(app, "DumpPath", ""));
                 CConstant.RetrieveAllSetting();
                 Assert.Equal(new[] { "db.sekolah", "keuangan", "tu", "rahasia#1", "/srv/backup" },

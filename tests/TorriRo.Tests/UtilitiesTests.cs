@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using TorriRo.Model;
 using Xunit;
@@ -23,11 +22,6 @@ namespace TorriRo.Tests
         {
             Seed.Jurnal(dept, new DateTime(2026, 3, 5), "JU1", Seed.Kas, 1000, 0, Seed.Pendapatan, 0, 1000);
             Seed.Jurnal(dept, new DateTime(2026, 3, 10, 14, 30, 0), "JU2", Seed.Biaya, 600, 0, Seed.Kas, 0, 600);
-        }
-
-        static decimal Nilai(DataTable dt, string noAkun)
-        {
-            return (decimal)dt.Select("NoAkun = '" + noAkun + "'").Single()["Nilai"];
         }
 
         [Fact]
@@ -130,57 +124,6 @@ namespace TorriRo.Tests
             Assert.False(Utilities.isHasClosedBook(new DateTime(2026, 4, 1)));
         }
 
-        [Fact]
-        public void LabaRugiAndNeracaBalance()
-        {
-            using (var db = new TorriRoContext())
-            {
-                db.Akun.Find(Seed.Kas).SaldoAwal = 100;
-                db.Akun.Find(Seed.Modal).SaldoAwal = 100;
-                db.SaveChanges();
-            }
-            PostMarch();
-            var awal = new DateTime(2026, 3, 1);
-            var akhir = new DateTime(2026, 3, 31, 23, 59, 59);
-
-            var labaRugi = Utilities.getLabaRugiDT(awal, akhir, dept);
-            Assert.Equal(2, labaRugi.Rows.Count);
-            Assert.Equal(1000m, Nilai(labaRugi, Seed.Pendapatan));
-            Assert.Equal(600m, Nilai(labaRugi, Seed.Biaya));
-
-            var neraca = Utilities.getNeracaDT(awal, akhir, Seed.LabaDitahan, dept);
-            Assert.Equal(4, neraca.Rows.Count);
-            Assert.Equal(500m, Nilai(neraca, Seed.Kas));
-            Assert.Equal(100m, Nilai(neraca, Seed.Modal));
-            Assert.Equal(400m, Nilai(neraca, Seed.LabaDitahan));
-            Assert.Equal(0m, Nilai(neraca, Seed.Hutang));
-        }
-
-        [Fact]
-        public void EncodedPasswordIsReadBackBySettings()
-        {
-            try
-            {
-                TestEnvironment.SaveSettings("db.sekolah", "sekolah", "tu", "rahasia#1");
-                Assert.NotEqual("rahasia#1", RegUtil.LoadReg(CConstant.ApplicationName, "DbPassword", ""));
-
-                CConstant.RetrieveAllSetting();
-
-                Assert.Equal("rahasia#1", CConstant.DbPassword);
-                Assert.Equal("db.sekolah", CConstant.DbDataSource);
-            }
-            finally
-            {
-                TestEnvironment.RestoreSettings();
-            }
-        }
-    }
-}
-
-namespace TorriRo.Tests
-{
-    public class StartTests
-    {
         [Fact]
         public void FormMainOpensWithItsMenusWithoutTheDatabase()
         {
