@@ -195,7 +195,6 @@ namespace TorriRo.Laporan
 
             try
             {
-                Cursor = Cursors.WaitCursor;
                 using (TorriRoContext db = new TorriRoContext())
                 {
                     gridControl.DataSource = AmbilData(db);
@@ -204,10 +203,6 @@ namespace TorriRo.Laporan
             catch (Exception ex)
             {
                 MessageBox.Show(CMasterData.ErrorMessage(ex));
-            }
-            finally
-            {
-                Cursor = Cursors.Default;
             }
         }
     }

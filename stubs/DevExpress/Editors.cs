@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, Horizontal, Vertical }
 
     /// <summary>The editors' base: EditValue, EditValueChanged and the Properties settings.</summary>
     public class BaseEdit : Control

@@ -12,8 +12,8 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText }
-    public enum FormatConditionEnum { None, Equal, Expression }
+    public enum ColumnSortMode { Default, Value }
+    public enum FormatConditionEnum { None, Expression }
 
     public class GridSummaryItem
     {

@@ -22,7 +22,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowFilterPanelMode { Default, Never }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
     public class CellValueChangedEventArgs : EventArgs
@@ -96,7 +96,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (panel != null) return panel;
                 panel = new Panel { Dock = DockStyle.Fill };
                 grid = new XGrid { Dock = DockStyle.Fill, AutoGenerateColumns = false };
-                newRow = new DataGridView { ColumnHeadersVisible = false, ScrollBars = ScrollBars.None, Visible = false };
+                newRow = new DataGridView { ColumnHeadersVisible = false, ScrollBars = ScrollBars.None, Visible = false, Dock = DockStyle.Top };
                 newRow.Height = newRow.RowTemplate.Height + 4;
                 footer = new Panel { Dock = DockStyle.Bottom, Height = 22, Visible = false, BorderStyle = BorderStyle.FixedSingle };
                 caption = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleCenter, Visible = false };
@@ -155,8 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null || !Valid(rowHandle)) return null;
             if (column.UnboundType == UnboundColumnType.Bound) return DataAccess.Get(List[rowHandle], column.FieldName);
             object v = Expr.Eval(column.UnboundExpression, f => GetRowCellValue(rowHandle, f));
-            Type t = DataAccess.TypeOf(column.UnboundType);
-            try { return v == null || t == typeof(object) ? v : Convert.ChangeType(v, t); } catch (InvalidCastException) { return v; }
+            return v == null ? null : Convert.ChangeType(v, DataAccess.TypeOf(column.UnboundType));
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -240,21 +239,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         Type ColumnType(GridColumn c) => c.UnboundType != UnboundColumnType.Bound ? DataAccess.TypeOf(c.UnboundType) : DataAccess.TypeOf(List, c.FieldName);
 
-        /// <summary>The Sum (in the column's type) or Count of the column over the view's rows.</summary>
+        /// <summary>The Sum (in the column's type) of the column over the view's rows.</summary>
         internal object Summary(GridSummaryItem item)
         {
             var col = columns.ByField(string.IsNullOrEmpty(item.FieldName) ? item.Owner.FieldName : item.FieldName) ?? item.Owner;
             Type t = ColumnType(col);
-            int n = 0;
             decimal sum = 0;
             for (int i = 0; i < RowCount; i++)
             {
                 object v = GetRowCellValue(i, col);
-                if (v == null || v is DBNull) continue;
-                n++;
-                if (DataAccess.IsNumeric(v.GetType())) sum += Convert.ToDecimal(v);
+                if (v != null && DataAccess.IsNumeric(v.GetType())) sum += Convert.ToDecimal(v);
             }
-            if (item.SummaryType == SummaryItemType.Count) return n;
             return item.SummaryType != SummaryItemType.Sum ? null : DataAccess.IsNumeric(t) ? Convert.ChangeType(sum, t) : sum;
         }
 
@@ -368,10 +363,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Point q = grid.PointToClient(GridControl.PointToScreen(pt));
             var ht = grid.HitTest(q.X, q.Y);
             if (Valid(ht.RowIndex) && (ht.Type == DataGridViewHitTestType.Cell || ht.Type == DataGridViewHitTestType.RowHeader))
-            {
                 hi.InRow = true;
-                hi.RowHandle = ht.RowIndex;
-            }
             return hi;
         }
 
@@ -549,7 +541,6 @@ namespace DevExpress.XtraGrid.Views.Base
             caption.Text = ViewCaption;
             caption.Visible = OptionsView.ShowViewCaption;
             footer.Visible = OptionsView.ShowFooter;
-            newRow.Dock = OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom ? DockStyle.Bottom : DockStyle.Top;
             newRow.Visible = add && bl != null && (bl.AllowNew || RowTable() != null);
         }
 
@@ -762,8 +753,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum NewItemRowPosition { None, Top, Bottom }
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+    public enum NewItemRowPosition { None, Top }
+    public enum DrawFocusRectStyle { None, RowFocus }
 
     public class GridView : Base.ColumnView
     {
@@ -825,7 +816,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     public class GridHitInfo
     {
         public bool InRow { get; internal set; }
-        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
     }
 }
 

@@ -15,16 +15,15 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Combo }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum ShowDropDown { SingleClick, DoubleClick, Never }
-    public enum StyleIndeterminate { Unchecked, Checked, Grayed }
+    public enum ButtonPredefines { Combo }
+    public enum BestFitMode { None, BestFitResizePopup }
+    public enum ShowDropDown { SingleClick, Never }
+    public enum StyleIndeterminate { Unchecked }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Combo) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -32,17 +31,11 @@ namespace DevExpress.XtraEditors.Controls
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
 
+    /// <summary>Taken and not kept: a lookup shows its DisplayMember.</summary>
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 20, FormatType.None, "", true, HorzAlignment.Default) { }
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
-        {
-            FieldName = fieldName; Caption = caption; Width = width; Visible = visible;
-        }
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; }
-        public bool Visible { get; set; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment) { }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -53,7 +46,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, Numeric, RegEx, Simple }
+    public enum MaskType { None, Numeric }
 
     public class MaskProperties
     {

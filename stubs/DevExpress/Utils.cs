@@ -14,10 +14,10 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum FormatType { None, Numeric, DateTime }
+    public enum HorzAlignment { Default, Near, Far }
+    public enum WordWrap { Default, Wrap }
+    public enum EditorShowMode { Default, MouseDownFocused }
 
     public class FormatInfo
     {
@@ -64,14 +64,12 @@ namespace DevExpress.Utils
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum, None }
+    public enum UnboundColumnType { Bound, Decimal }
 
     internal static class DataAccess
     {
-        static readonly Type[] unbound = { null, typeof(int), typeof(decimal), typeof(DateTime), typeof(string), typeof(bool), typeof(object) };
-
-        internal static Type TypeOf(UnboundColumnType t) => unbound[(int)t];
+        internal static Type TypeOf(UnboundColumnType t) => t == UnboundColumnType.Decimal ? typeof(decimal) : null;
 
         /// <summary>The rows of a data source: a BindingSource itself, the DataView of a DataTable or
         /// DataSet member, an IList, or the items of any other sequence.</summary>
@@ -158,81 +156,21 @@ namespace DevExpress.Data
         }
     }
 
-    /// <summary>Evaluates simple expressions: [Field], numbers, 'text', + - * /, comparisons (== = != &lt;&gt;
-    /// &lt; &gt; &lt;= &gt;=) and parentheses. A missing value counts as 0 in arithmetic.</summary>
-    internal sealed class Expr
+    /// <summary>Evaluates the two forms of expression the program uses: "[a] - [b]" (a missing
+    /// value counts as 0) and "[f] == 'text'".</summary>
+    internal static class Expr
     {
-        readonly string s;
-        readonly Func<string, object> field;
-        int p;
-
-        Expr(string s, Func<string, object> field) { this.s = s; this.field = field; }
-
         internal static object Eval(string expr, Func<string, object> field)
         {
             if (string.IsNullOrEmpty(expr)) return null;
-            try { return new Expr(expr, field).Cmp(); } catch (Exception) { return null; }
+            string[] equals = expr.Split(new[] { "==" }, StringSplitOptions.None);
+            if (equals.Length == 2) return Convert.ToString(field(Field(equals[0]))) == equals[1].Trim().Trim('\'');
+            string[] minus = expr.Split('-');
+            return Num(field(Field(minus[0]))) - Num(field(Field(minus[1])));
         }
 
-        void Ws() { while (p < s.Length && char.IsWhiteSpace(s[p])) p++; }
-        bool Take(string t) { Ws(); if (string.CompareOrdinal(s, p, t, 0, t.Length) != 0) return false; p += t.Length; return true; }
+        static string Field(string part) { return part.Trim().Trim('[', ']'); }
 
-        object Cmp()
-        {
-            object a = Add();
-            foreach (string op in new[] { "==", "!=", "<>", ">=", "<=", "=", ">", "<" })
-                if (Take(op))
-                {
-                    object b = Add();
-                    int c = a is string || b is string ? string.CompareOrdinal(Convert.ToString(a), Convert.ToString(b)) : Num(a).CompareTo(Num(b));
-                    return op == ">=" ? c >= 0 : op == "<=" ? c <= 0 : op == ">" ? c > 0 : op == "<" ? c < 0 : op.Length == 2 && op != "==" ? c != 0 : c == 0;
-                }
-            return a;
-        }
-
-        object Add()
-        {
-            object a = Mul();
-            while (true)
-                if (Take("+")) { object b = Mul(); a = a is string || b is string ? (object)(Convert.ToString(a) + b) : Num(a) + Num(b); }
-                else if (Take("-")) a = Num(a) - Num(Mul());
-                else return a;
-        }
-
-        object Mul()
-        {
-            object a = Prim();
-            while (true)
-                if (Take("*")) a = Num(a) * Num(Prim());
-                else if (Take("/")) { decimal d = Num(Prim()); a = d == 0 ? 0m : Num(a) / d; }
-                else return a;
-        }
-
-        object Prim()
-        {
-            if (Take("-")) return -Num(Prim());
-            if (Take("(")) { object v = Cmp(); Take(")"); return v; }
-            char c = s[p];
-            if (c == '[' || c == '\'')
-            {
-                int e = s.IndexOf(c == '[' ? ']' : '\'', p + 1);
-                string t = s.Substring(p + 1, e - p - 1);
-                p = e + 1;
-                return c == '[' ? field(t) : t;
-            }
-            int st = p;
-            while (p < s.Length && (char.IsLetterOrDigit(s[p]) || s[p] == '.')) p++;
-            string w = s.Substring(st, p - st).ToLowerInvariant();
-            return w == "true" ? true : w == "false" ? (object)false : decimal.Parse(w, CultureInfo.InvariantCulture);
-        }
-
-        static decimal Num(object v)
-        {
-            decimal d;
-            if (v == null || v is DBNull) return 0m;
-            if (v is bool) return (bool)v ? 1 : 0;
-            if (v is DateTime) return ((DateTime)v).Ticks;
-            return !(v is string) ? Convert.ToDecimal(v) : decimal.TryParse((string)v, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0m;
-        }
+        static decimal Num(object v) { return v == null || v is DBNull ? 0m : Convert.ToDecimal(v); }
     }
 }

@@ -39,7 +39,7 @@ namespace LinqToExcel
         /// T's public settable properties without regard to case; a column with no such property
         /// is ignored and a property with no column keeps its default. Rows whose cells are all
         /// blank are skipped. The file is read each time the query is enumerated; a cell that
-        /// cannot be converted throws an InvalidCastException naming the column, row and value.
+        /// cannot be converted throws the conversion's exception.
         /// </summary>
         public IQueryable<T> Worksheet<T>(string worksheetName) where T : new()
         {
@@ -71,7 +71,6 @@ namespace LinqToExcel
                                 && IsCellType(p.PropertyType))
                     .ToList();
                 var columns = new Dictionary<int, PropertyInfo>();
-                var headers = new Dictionary<int, string>();
                 for (int i = 0; i < reader.FieldCount; i++)
                 {
                     var header = Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture);
@@ -79,16 +78,11 @@ namespace LinqToExcel
                     var property = properties.FirstOrDefault(p =>
                         string.Equals(p.Name, header.Trim(), StringComparison.OrdinalIgnoreCase));
                     if (property != null && !columns.ContainsValue(property))
-                    {
                         columns.Add(i, property);
-                        headers.Add(i, header.Trim());
-                    }
                 }
 
-                int rowNumber = 1; // the sheet's row number as Excel shows it; the header is row 1
                 while (reader.Read())
                 {
-                    rowNumber++;
                     bool blankRow = true;
                     for (int i = 0; i < reader.FieldCount && blankRow; i++)
                         blankRow = IsBlank(reader.GetValue(i));
@@ -98,20 +92,7 @@ namespace LinqToExcel
                     foreach (var column in columns)
                     {
                         var value = column.Key < reader.FieldCount ? reader.GetValue(column.Key) : null;
-                        var property = column.Value;
-                        object converted;
-                        try
-                        {
-                            converted = ConvertCell(value, property.PropertyType);
-                        }
-                        catch (Exception ex) when (ex is FormatException || ex is InvalidCastException
-                                                   || ex is OverflowException || ex is ArgumentException)
-                        {
-                            throw new InvalidCastException(string.Format(CultureInfo.InvariantCulture,
-                                "Sheet '{0}', kolom '{1}', baris {2}: nilai '{3}' tidak bisa diubah ke {4}.",
-                                reader.Name, headers[column.Key], rowNumber, value, TypeName(property.PropertyType)), ex);
-                        }
-                        property.SetValue(item, converted, null);
+                        column.Value.SetValue(item, ConvertCell(value, column.Value.PropertyType), null);
                     }
                     yield return item;
                 }
@@ -121,7 +102,7 @@ namespace LinqToExcel
         private static bool IsCellType(Type type)
         {
             var t = Nullable.GetUnderlyingType(type) ?? type;
-            return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal)
+            return t.IsPrimitive || t == typeof(string) || t == typeof(decimal)
                    || t == typeof(DateTime);
         }
 
@@ -130,13 +111,7 @@ namespace LinqToExcel
             return value == null || value is DBNull || (value is string s && string.IsNullOrWhiteSpace(s));
         }
 
-        private static string TypeName(Type type)
-        {
-            var t = Nullable.GetUnderlyingType(type);
-            return t != null ? t.Name + "?" : type.Name;
-        }
-
-        /// <summary>A cell value (null, string, double, bool or DateTime) as the property's type.</summary>
+        /// <summary>A cell value (null, string, double, bool or DateTime) as the property's type: a string, DateTime or number.</summary>
         private static object ConvertCell(object value, Type type)
         {
             var target = Nullable.GetUnderlyingType(type) ?? type;
@@ -160,13 +135,6 @@ namespace LinqToExcel
                     return date;
                 throw new FormatException();
             }
-            if (target == typeof(bool))
-                return text != null && (text == "1" || text == "0") ? text == "1" : Convert.ToBoolean(value, inv);
-            if (target.IsEnum)
-                return text != null ? Enum.Parse(target, text, true) : Enum.ToObject(target, Convert.ToInt64(value, inv));
-            if (target == typeof(char))
-                return text != null && text.Length == 1 ? text[0] : Convert.ToChar(value, inv);
-
             // Numbers: text is read as an invariant number ("12", "12.5", "1e3").
             if (text != null)
                 value = decimal.Parse(text, NumberStyles.Float | NumberStyles.AllowThousands, inv);

@@ -87,17 +87,8 @@ namespace MySql.Data.Entity
                 if (string.IsNullOrEmpty(database)) throw new InvalidOperationException("The connection string names no database to create.");
                 c.Open();
                 Execute(c, "CREATE DATABASE " + SqlGenerator.Quote(database), commandTimeout);
-                try
-                {
-                    c.ChangeDatabase(database);
-                    foreach (string statement in Ddl(storeItemCollection)) Execute(c, statement, commandTimeout);
-                }
-                catch
-                {
-                    // A half-made database would pass for an existing one at the next start.
-                    Execute(c, "DROP DATABASE " + SqlGenerator.Quote(database), commandTimeout);
-                    throw;
-                }
+                c.ChangeDatabase(database);
+                foreach (string statement in Ddl(storeItemCollection)) Execute(c, statement, commandTimeout);
             }
         }
 

@@ -16,7 +16,8 @@
 //
 // MariaDB drops an ORDER BY inside a derived table that has no LIMIT, so a sort is kept in the
 // same SELECT as the projections and limits over it, and a wrap drops such an ORDER BY itself.
-// APPLY (CROSS/OUTER APPLY) and FULL OUTER JOIN do not exist in MariaDB: NotSupportedException.
+// APPLY (CROSS/OUTER APPLY) and FULL OUTER JOIN do not exist in MariaDB: NotSupportedException,
+// as for every expression and function that the program's queries do not use.
 //
 // In modification trees every constant becomes a command parameter. An INSERT that returns
 // generated values (identity keys) is followed in the same command by a SELECT of those columns
@@ -189,12 +190,7 @@ namespace MySql.Data.Entity
                 var d = (DateTime)v;
                 return "'" + d.ToString(d.Ticks % TimeSpan.TicksPerSecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture) + "'";
             }
-            if (v is TimeSpan) return "'" + ((TimeSpan)v).ToString("c", CultureInfo.InvariantCulture) + "'";
-            var bytes = v as byte[];
-            if (bytes != null) return bytes.Length == 0 ? "''" : "0x" + BitConverter.ToString(bytes).Replace("-", "");
-            if (v is Guid) return "'" + v + "'";
             if (v is double) return ((double)v).ToString("R", CultureInfo.InvariantCulture);
-            if (v is float) return ((float)v).ToString("R", CultureInfo.InvariantCulture);
             var f = v as IFormattable;
             if (f != null) return f.ToString(null, CultureInfo.InvariantCulture);
             throw Unsupported("A constant of type " + v.GetType().Name);
@@ -405,25 +401,17 @@ namespace MySql.Data.Entity
             return s;
         }
 
-        public override object Visit(DbApplyExpression e)
-        {
-            throw new NotSupportedException("MariaDB has no CROSS APPLY / OUTER APPLY, and this query needs one. " +
-                "Rewrite the LINQ query (for example with an explicit join, or by loading the data and finishing in memory).");
-        }
+        public override object Visit(DbApplyExpression e) { throw Unsupported("APPLY"); }
 
-        object SetOperation(DbBinaryExpression e, string op)
+        public override object Visit(DbUnionAllExpression e)
         {
             Select left = Rel(e.Left), right = Rel(e.Right);
             string alias = NewAlias();
             List<string> lcols = new List<string>(), rcols = new List<string>();
             object value = Columns(left.Value, "C1", new HashSet<string>(StringComparer.OrdinalIgnoreCase), lcols, alias);
             Columns(right.Value, "C1", new HashSet<string>(StringComparer.OrdinalIgnoreCase), rcols, alias);
-            return new Select { From = "((" + ToSql(left, lcols) + ")\n" + op + "\n(" + ToSql(right, rcols) + ")) AS " + alias, Value = value };
+            return new Select { From = "((" + ToSql(left, lcols) + ")\nUNION ALL\n(" + ToSql(right, rcols) + ")) AS " + alias, Value = value };
         }
-
-        public override object Visit(DbUnionAllExpression e) { return SetOperation(e, "UNION ALL"); }
-        public override object Visit(DbIntersectExpression e) { return SetOperation(e, "INTERSECT"); }
-        public override object Visit(DbExceptExpression e) { return SetOperation(e, "EXCEPT"); }
 
         /// <summary>A scalar subquery: the first column of the argument's first row.</summary>
         public override object Visit(DbElementExpression e)
@@ -533,11 +521,6 @@ namespace MySql.Data.Entity
         public override object Visit(DbNotExpression e) { return "(NOT " + Sql(e.Argument) + ")"; }
         public override object Visit(DbIsNullExpression e) { return "(" + Sql(e.Argument) + " IS NULL)"; }
 
-        public override object Visit(DbLikeExpression e)
-        {
-            return "(" + Sql(e.Argument) + " LIKE " + Sql(e.Pattern) + (e.Escape is DbNullExpression ? "" : " ESCAPE " + Sql(e.Escape)) + ")";
-        }
-
         public override object Visit(DbInExpression e)
         {
             if (e.List.Count == 0) return "(0 = 1)";
@@ -574,51 +557,30 @@ namespace MySql.Data.Entity
             return "CAST(" + arg + " AS " + type + ")";
         }
 
-        static readonly Dictionary<string, string> SameFunctions = new Dictionary<string, string>
+        /// <summary>
+        /// The canonical functions of the program's queries. EF turns LINQ's StartsWith, EndsWith
+        /// and Contains into IndexOf (LOCATE, 1-based like it) and Reverse for this provider.
+        /// </summary>
+        static readonly Dictionary<string, string> Functions = new Dictionary<string, string>
         {
-            { "Year", "YEAR" }, { "Month", "MONTH" }, { "Day", "DAY" }, { "Hour", "HOUR" }, { "Minute", "MINUTE" },
-            { "Second", "SECOND" }, { "DayOfYear", "DAYOFYEAR" }, { "Length", "CHAR_LENGTH" }, { "ToLower", "LOWER" },
-            { "ToUpper", "UPPER" }, { "Trim", "TRIM" }, { "LTrim", "LTRIM" }, { "RTrim", "RTRIM" },
-            { "Substring", "SUBSTRING" }, { "Left", "LEFT" }, { "Right", "RIGHT" }, { "Concat", "CONCAT" },
-            { "Replace", "REPLACE" }, { "Reverse", "REVERSE" }, { "IndexOf", "LOCATE" }, { "Abs", "ABS" },
-            { "Round", "ROUND" }, { "Floor", "FLOOR" }, { "Ceiling", "CEILING" }, { "Truncate", "TRUNCATE" },
-            { "Power", "POW" }, { "CurrentDateTime", "NOW" }, { "CurrentUtcDateTime", "UTC_TIMESTAMP" },
-        };
-
-        static readonly Dictionary<string, string> AddFunctions = new Dictionary<string, string>
-        {
-            { "AddYears", "YEAR" }, { "AddMonths", "MONTH" }, { "AddDays", "DAY" },
-            { "AddHours", "HOUR" }, { "AddMinutes", "MINUTE" }, { "AddSeconds", "SECOND" },
+            { "Year", "YEAR" }, { "Month", "MONTH" }, { "Length", "CHAR_LENGTH" }, { "Reverse", "REVERSE" }, { "IndexOf", "LOCATE" },
         };
 
         public override object Visit(DbFunctionExpression e)
         {
             var f = e.Function;
-            var a = e.Arguments.Select(Sql).ToList();
             string name;
-            if (f.NamespaceName != "Edm") return f.Name + "(" + string.Join(", ", a) + ")";
-            if (SameFunctions.TryGetValue(f.Name, out name)) return name + "(" + string.Join(", ", a) + ")";
-            if (AddFunctions.TryGetValue(f.Name, out name)) return "DATE_ADD(" + a[0] + ", INTERVAL " + a[1] + " " + name + ")";
-            switch (f.Name)
-            {
-                // EF itself turns LINQ's StartsWith/EndsWith/Contains into Edm.IndexOf (LOCATE above,
-                // 1-based like it) for this provider; the canonical forms are here for Entity SQL.
-                case "StartsWith": return "(LOCATE(" + a[1] + ", " + a[0] + ") = 1)";
-                case "EndsWith": return "(RIGHT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
-                case "Contains": return "(LOCATE(" + a[1] + ", " + a[0] + ") > 0)";
-                case "Millisecond": return "(MICROSECOND(" + a[0] + ") DIV 1000)";
-                case "TruncateTime": return "CAST(DATE(" + a[0] + ") AS DATETIME)";
-                case "DiffDays": return "DATEDIFF(" + a[1] + ", " + a[0] + ")";
-                case "CreateDateTime":
-                    return "CAST(CONCAT(" + a[0] + ", '-', " + a[1] + ", '-', " + a[2] + ", ' ', " + a[3] + ", ':', " + a[4] + ", ':', " + a[5] + ") AS DATETIME)";
-            }
-            throw Unsupported("The function " + f.FullName);
+            if (f.NamespaceName != "Edm" || !Functions.TryGetValue(f.Name, out name)) throw Unsupported("The function " + f.FullName);
+            return name + "(" + string.Join(", ", e.Arguments.Select(Sql)) + ")";
         }
 
         // ---------------------------------------------------------------- not in MariaDB SQL
 
         public override object Visit(DbExpression e) { throw Unsupported("The expression " + e.ExpressionKind); }
         public override object Visit(DbQuantifierExpression e) { throw Unsupported("The expression " + e.ExpressionKind); }
+        public override object Visit(DbIntersectExpression e) { throw Unsupported("INTERSECT"); }
+        public override object Visit(DbExceptExpression e) { throw Unsupported("EXCEPT"); }
+        public override object Visit(DbLikeExpression e) { throw Unsupported("LIKE"); }
         public override object Visit(DbTreatExpression e) { throw Unsupported("TREAT"); }
         public override object Visit(DbIsOfExpression e) { throw Unsupported("IS OF"); }
         public override object Visit(DbOfTypeExpression e) { throw Unsupported("OF TYPE"); }
