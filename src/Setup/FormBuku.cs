@@ -26,9 +26,15 @@ namespace TorriRo.Setup
             bukuBindingSource.ListChanged += (s, e) => bukuBindingSource_CurrentChanged(s, e);
         }
 
-        bool Khusus => Jenis == JenisBuku.BukuBalance;
+        bool Khusus
+        {
+            get { return Jenis == JenisBuku.BukuBalance; }
+        }
 
-        string DK => Khusus ? null : Jenis == JenisBuku.BukuKredit ? "K" : "D";
+        string DK
+        {
+            get { return Khusus ? null : Jenis == JenisBuku.BukuKredit ? "K" : "D"; }
+        }
 
         private void FormBuku_Load(object sender, EventArgs e)
         {

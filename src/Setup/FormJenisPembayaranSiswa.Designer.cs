@@ -1,18 +1,8 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-
 namespace TorriRo.Setup
 {
     partial class FormJenisPembayaranSiswa
     {
-        private IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -27,53 +17,53 @@ namespace TorriRo.Setup
 
         private void InitializeComponent()
         {
-            this.components = new Container();
-            this.kategoriBindingSource = new BindingSource(this.components);
-            this.templateBindingSource = new BindingSource(this.components);
-            this.splitContainer1 = new SplitContainer();
-            this.kategoriNavigator = new BindingNavigator(this.components);
-            this.btnTambah = new ToolStripButton();
-            this.btnHapus = new ToolStripButton();
-            this.btnSimpan = new ToolStripButton();
-            this.kategoriGrid = new GridControl();
-            this.kategoriView = new GridView();
-            this.colJenisKategori = new GridColumn();
-            this.colNamaKategori = new GridColumn();
-            this.templateNavigator = new BindingNavigator(this.components);
-            this.btnTambahTemplate = new ToolStripButton();
-            this.btnHapusTemplate = new ToolStripButton();
-            this.templateGrid = new GridControl();
-            this.templateView = new GridView();
-            this.colNamaTemplate = new GridColumn();
-            this.colFormatVoucher = new GridColumn();
-            this.colKategoriID = new GridColumn();
-            this.colDepartmentID = new GridColumn();
-            this.colNoAkunKas = new GridColumn();
-            this.colNoAkunPendapatan = new GridColumn();
-            this.colNoAkunPiutang = new GridColumn();
-            this.colKeterangan = new GridColumn();
-            this.riKategori = new RepositoryItemLookUpEdit();
-            this.riDepartment = new RepositoryItemLookUpEdit();
-            this.riAkun = new RepositoryItemLookUpEdit();
+            this.components = new System.ComponentModel.Container();
+            this.kategoriBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.templateBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.kategoriNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.btnTambah = new System.Windows.Forms.ToolStripButton();
+            this.btnHapus = new System.Windows.Forms.ToolStripButton();
+            this.btnSimpan = new System.Windows.Forms.ToolStripButton();
+            this.kategoriGrid = new DevExpress.XtraGrid.GridControl();
+            this.kategoriView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colJenisKategori = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNamaKategori = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.templateNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.btnTambahTemplate = new System.Windows.Forms.ToolStripButton();
+            this.btnHapusTemplate = new System.Windows.Forms.ToolStripButton();
+            this.templateGrid = new DevExpress.XtraGrid.GridControl();
+            this.templateView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colNamaTemplate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colFormatVoucher = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKategoriID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDepartmentID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNoAkunKas = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNoAkunPendapatan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNoAkunPiutang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKeterangan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.riKategori = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.riDepartment = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.riAkun = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.splitContainer1.SuspendLayout();
             this.kategoriNavigator.SuspendLayout();
-            ((ISupportInitialize)(this.kategoriGrid)).BeginInit();
-            ((ISupportInitialize)(this.kategoriView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kategoriGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kategoriView)).BeginInit();
             this.templateNavigator.SuspendLayout();
-            ((ISupportInitialize)(this.templateGrid)).BeginInit();
-            ((ISupportInitialize)(this.templateView)).BeginInit();
-            ((ISupportInitialize)(this.riKategori)).BeginInit();
-            ((ISupportInitialize)(this.riDepartment)).BeginInit();
-            ((ISupportInitialize)(this.riAkun)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.templateGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.templateView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riKategori)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riDepartment)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riAkun)).BeginInit();
             this.SuspendLayout();
 
             this.kategoriBindingSource.DataSource = typeof(TorriRo.Model.ak_penerimaankategori);
 
             this.templateBindingSource.DataSource = typeof(TorriRo.Model.ak_penerimaantemplate);
 
-            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Name = "splitContainer1";
-            this.splitContainer1.Orientation = Orientation.Horizontal;
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
             this.splitContainer1.Panel1.Controls.Add(this.kategoriGrid);
             this.splitContainer1.Panel1.Controls.Add(this.kategoriNavigator);
             this.splitContainer1.Panel2.Controls.Add(this.templateGrid);
@@ -82,7 +72,7 @@ namespace TorriRo.Setup
             this.kategoriNavigator.AddNewItem = this.btnTambah;
             this.kategoriNavigator.BindingSource = this.kategoriBindingSource;
             this.kategoriNavigator.DeleteItem = this.btnHapus;
-            this.kategoriNavigator.Items.AddRange(new ToolStripItem[] {
+            this.kategoriNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnTambah,
             this.btnHapus,
             this.btnSimpan});
@@ -90,16 +80,16 @@ namespace TorriRo.Setup
             this.btnTambah.Text = "Tambah";
             this.btnHapus.Text = "Hapus";
             this.btnSimpan.Text = "Simpan";
-            this.btnSimpan.Click += new EventHandler(this.btnSimpan_Click);
+            this.btnSimpan.Click += new System.EventHandler(this.btnSimpan_Click);
 
             this.kategoriGrid.DataSource = this.kategoriBindingSource;
-            this.kategoriGrid.Dock = DockStyle.Fill;
+            this.kategoriGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.kategoriGrid.MainView = this.kategoriView;
             this.kategoriGrid.Name = "kategoriGrid";
-            this.kategoriGrid.ViewCollection.AddRange(new BaseView[] {
+            this.kategoriGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.kategoriView});
 
-            this.kategoriView.Columns.AddRange(new GridColumn[] {
+            this.kategoriView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colJenisKategori,
             this.colNamaKategori});
             this.kategoriView.GridControl = this.kategoriGrid;
@@ -119,7 +109,7 @@ namespace TorriRo.Setup
             this.templateNavigator.AddNewItem = this.btnTambahTemplate;
             this.templateNavigator.BindingSource = this.templateBindingSource;
             this.templateNavigator.DeleteItem = this.btnHapusTemplate;
-            this.templateNavigator.Items.AddRange(new ToolStripItem[] {
+            this.templateNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.btnTambahTemplate,
             this.btnHapusTemplate});
             this.templateNavigator.Name = "templateNavigator";
@@ -127,17 +117,17 @@ namespace TorriRo.Setup
             this.btnHapusTemplate.Text = "Hapus";
 
             this.templateGrid.DataSource = this.templateBindingSource;
-            this.templateGrid.Dock = DockStyle.Fill;
+            this.templateGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.templateGrid.MainView = this.templateView;
             this.templateGrid.Name = "templateGrid";
-            this.templateGrid.RepositoryItems.AddRange(new RepositoryItem[] {
+            this.templateGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.riKategori,
             this.riDepartment,
             this.riAkun});
-            this.templateGrid.ViewCollection.AddRange(new BaseView[] {
+            this.templateGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.templateView});
 
-            this.templateView.Columns.AddRange(new GridColumn[] {
+            this.templateView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colNamaTemplate,
             this.colFormatVoucher,
             this.colKategoriID,
@@ -189,77 +179,77 @@ namespace TorriRo.Setup
             this.colKeterangan.FieldName = "Keterangan";
             this.colKeterangan.VisibleIndex = 7;
 
-            this.riKategori.Columns.AddRange(new LookUpColumnInfo[] {
-            new LookUpColumnInfo("JenisKategori", "Kode"),
-            new LookUpColumnInfo("NamaKategori", "Nama Kategori")});
+            this.riKategori.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("JenisKategori", "Kode"),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NamaKategori", "Nama Kategori")});
             this.riKategori.DisplayMember = "NamaKategori";
             this.riKategori.NullText = "";
             this.riKategori.ValueMember = "KategoriID";
 
-            this.riDepartment.Columns.AddRange(new LookUpColumnInfo[] {
-            new LookUpColumnInfo("NamaDepartment", "Sekolah")});
+            this.riDepartment.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NamaDepartment", "Sekolah")});
             this.riDepartment.DisplayMember = "NamaDepartment";
             this.riDepartment.NullText = "";
             this.riDepartment.ValueMember = "DepartmentID";
 
-            this.riAkun.Columns.AddRange(new LookUpColumnInfo[] {
-            new LookUpColumnInfo("NoAkun", "No Akun"),
-            new LookUpColumnInfo("NamaAkun", "Nama Akun")});
+            this.riAkun.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NoAkun", "No Akun"),
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NamaAkun", "Nama Akun")});
             this.riAkun.DisplayMember = "Tampilan";
             this.riAkun.NullText = "";
             this.riAkun.ValueMember = "NoAkun";
 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 500);
             this.Controls.Add(this.splitContainer1);
             this.Name = "FormJenisPembayaranSiswa";
             this.Text = "Jenis Pembayaran Siswa";
-            this.Load += new EventHandler(this.FormJenisPembayaranSiswa_Load);
+            this.Load += new System.EventHandler(this.FormJenisPembayaranSiswa_Load);
             this.splitContainer1.ResumeLayout(false);
             this.kategoriNavigator.ResumeLayout(false);
             this.kategoriNavigator.PerformLayout();
-            ((ISupportInitialize)(this.kategoriGrid)).EndInit();
-            ((ISupportInitialize)(this.kategoriView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kategoriGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kategoriView)).EndInit();
             this.templateNavigator.ResumeLayout(false);
             this.templateNavigator.PerformLayout();
-            ((ISupportInitialize)(this.templateGrid)).EndInit();
-            ((ISupportInitialize)(this.templateView)).EndInit();
-            ((ISupportInitialize)(this.riKategori)).EndInit();
-            ((ISupportInitialize)(this.riDepartment)).EndInit();
-            ((ISupportInitialize)(this.riAkun)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.templateGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.templateView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riKategori)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riDepartment)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riAkun)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private BindingSource kategoriBindingSource;
-        private BindingSource templateBindingSource;
-        private SplitContainer splitContainer1;
-        private BindingNavigator kategoriNavigator;
-        private ToolStripButton btnTambah;
-        private ToolStripButton btnHapus;
-        private ToolStripButton btnSimpan;
-        private GridControl kategoriGrid;
-        private GridView kategoriView;
-        private GridColumn colJenisKategori;
-        private GridColumn colNamaKategori;
-        private BindingNavigator templateNavigator;
-        private ToolStripButton btnTambahTemplate;
-        private ToolStripButton btnHapusTemplate;
-        private GridControl templateGrid;
-        private GridView templateView;
-        private GridColumn colNamaTemplate;
-        private GridColumn colFormatVoucher;
-        private GridColumn colKategoriID;
-        private GridColumn colDepartmentID;
-        private GridColumn colNoAkunKas;
-        private GridColumn colNoAkunPendapatan;
-        private GridColumn colNoAkunPiutang;
-        private GridColumn colKeterangan;
-        private RepositoryItemLookUpEdit riKategori;
-        private RepositoryItemLookUpEdit riDepartment;
-        private RepositoryItemLookUpEdit riAkun;
+        private System.Windows.Forms.BindingSource kategoriBindingSource;
+        private System.Windows.Forms.BindingSource templateBindingSource;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.BindingNavigator kategoriNavigator;
+        private System.Windows.Forms.ToolStripButton btnTambah;
+        private System.Windows.Forms.ToolStripButton btnHapus;
+        private System.Windows.Forms.ToolStripButton btnSimpan;
+        private DevExpress.XtraGrid.GridControl kategoriGrid;
+        private DevExpress.XtraGrid.Views.Grid.GridView kategoriView;
+        private DevExpress.XtraGrid.Columns.GridColumn colJenisKategori;
+        private DevExpress.XtraGrid.Columns.GridColumn colNamaKategori;
+        private System.Windows.Forms.BindingNavigator templateNavigator;
+        private System.Windows.Forms.ToolStripButton btnTambahTemplate;
+        private System.Windows.Forms.ToolStripButton btnHapusTemplate;
+        private DevExpress.XtraGrid.GridControl templateGrid;
+        private DevExpress.XtraGrid.Views.Grid.GridView templateView;
+        private DevExpress.XtraGrid.Columns.GridColumn colNamaTemplate;
+        private DevExpress.XtraGrid.Columns.GridColumn colFormatVoucher;
+        private DevExpress.XtraGrid.Columns.GridColumn colKategoriID;
+        private DevExpress.XtraGrid.Columns.GridColumn colDepartmentID;
+        private DevExpress.XtraGrid.Columns.GridColumn colNoAkunKas;
+        private DevExpress.XtraGrid.Columns.GridColumn colNoAkunPendapatan;
+        private DevExpress.XtraGrid.Columns.GridColumn colNoAkunPiutang;
+        private DevExpress.XtraGrid.Columns.GridColumn colKeterangan;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit riKategori;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit riDepartment;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit riAkun;
     }
 }
