@@ -227,11 +227,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return List.IndexOf(item);
         }
 
-        /// <summary>Sorts a DataView source by SortInfo, so that the row handles, its indexes, follow the sorted order.</summary>
+        /// <summary>Sorts a DataView source by SortInfo, so that the row handles, its indexes, follow the sorted order.
+        /// Only columns the user cannot edit are sorted by: re-sorting the bound DataView while a typed value is
+        /// committed moves the row, and the DataGridView then writes the value into two rows.</summary>
         internal void ApplySort()
         {
             var dv = RowTable();
-            string sort = string.Join(", ", SortInfo.Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")));
+            string sort = string.Join(", ", SortInfo.Where(s => !s.Column.OptionsColumn.AllowEdit).Select(s => "[" + s.Column.FieldName + "]" + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : "")));
             if (dv != null && sort.Length > 0 && dv.Sort != sort) dv.Sort = sort;
         }
 

@@ -76,13 +76,13 @@ namespace TorriRo.Tests
         }
 
         /// <summary>
-        /// A book whose fixed line is Kas on the debit side (a Buku Debet), as Setup > Buku saves it.
+        /// A book whose fixed line is Kas on the side dk (D: a Buku Debet, K: a Buku Kredit), as Setup > Buku saves it.
         /// </summary>
-        int Buku(string nama, string format)
+        int Buku(string nama, string format, string dk = "D")
         {
             using (var db = new TorriRoContext())
             {
-                var buku = db.BukuMaster.Add(new BukuMaster { NamaBuku = nama, FormatVoucher = format, NoAkun = Seed.Kas, DK = "D", DepartmentID = dept });
+                var buku = db.BukuMaster.Add(new BukuMaster { NamaBuku = nama, FormatVoucher = format, NoAkun = Seed.Kas, DK = dk, DepartmentID = dept });
                 db.SaveChanges();
                 return buku.BukuID;
             }
@@ -232,6 +232,26 @@ namespace TorriRo.Tests
                 Assert.Equal("BKM-0001", jurnal.NoVoucher);
                 Assert.Equal(150m, jurnal.Detail.Single(d => d.NoAkun == Seed.Kas).Debet);
                 Assert.Equal(150m, jurnal.Detail.Single(d => d.NoAkun == Seed.Pendapatan).Kredit);
+            }
+        }
+
+        [Fact]
+        public void KasKeluarPutsTheDebetTotalOnTheKreditOfItsKasLine()
+        {
+            Buku("Kas Keluar", "BKK-####", "K");
+            var screen = BukaBuku("Kas Keluar");
+            Ui.Run(() => screen.Get<DateEdit>("dtpTglTransaksi").EditValue = new DateTime(2026, 4, 2));
+            Baris(screen, Seed.Biaya, 200, 0);
+            Baris(screen, Seed.Hutang, 100, 0);
+
+            Assert.Equal("Berhasil menyimpan data.", screen.Click("btnSimpan"));
+            screen.Close();
+            using (var db = new TorriRoContext())
+            {
+                var detail = db.JurnalMaster.Include("Detail").Single().Detail;
+                Assert.Equal(300m, detail.Single(d => d.NoAkun == Seed.Kas).Kredit);
+                Assert.Equal(200m, detail.Single(d => d.NoAkun == Seed.Biaya).Debet);
+                Assert.Equal(100m, detail.Single(d => d.NoAkun == Seed.Hutang).Debet);
             }
         }
 
