@@ -75,10 +75,10 @@ namespace TorriRo.Model
 
                     //#start [check if there are unclosed book month-year]
                     int qry1 = dc.JurnalMaster
-                        .Where(j => j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir && j.TutupBulan == false)
+                        .Where(j => j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir && j.TutupBulan == false && j.DepartmentID == departmentID)
                         .Count();
-                    // A year close needs every month closed first: any journal of the year still
-                    // flagged TutupBulan false stops it. A month close is not held up by its own journals.
+                    // A year close needs every month closed first: any journal of the department's
+                    // year still flagged TutupBulan false stops it. A month close is not held up by its own journals.
                     if (closeYear && qry1 > 0)
                     {
                         return "Maaf, ada bulan yang belum ditutup buku.\nSilakan tutup buku semua bulan dulu.";
@@ -196,11 +196,13 @@ namespace TorriRo.Model
                     //#end [making JurnalDetail for closing book]
 
                     //#region [closing JurnalMaster]
-                    var qry = from j in dc.JurnalMaster where j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir select j;
+                    // Only this department's journals are flagged, and a year close keeps the
+                    // month-close flags that the month closes set.
+                    var qry = from j in dc.JurnalMaster where j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir && j.DepartmentID == departmentID select j;
                     foreach (JurnalMaster j in qry)
                     {
-                        j.TutupBulan = closeBook;
-                        j.TutupTahun = closeYear;
+                        j.TutupBulan = closeBook || j.TutupBulan;
+                        j.TutupTahun = closeYear || j.TutupTahun;
                     }
 
                     int saveCount = dc.SaveChanges();
@@ -316,10 +318,11 @@ namespace TorriRo.Model
             {
                 string number = dtNoVoucher.ToLower();
 
+                // The query matched the prefix, suffix and length, so they are cut off by length.
                 if (!seedID1.Equals(""))
-                    number = number.Replace(seedID1.ToLower(), "");
+                    number = number.Substring(seedID1.Length);
                 if (!seedID2.Equals(""))
-                    number = number.Replace(seedID2.ToLower(), "");
+                    number = number.Substring(0, number.Length - seedID2.Length);
 
                 // After the prefix and suffix are stripped, the remainder must parse as an
                 // integer, or Convert throws. With no match the counter starts at 1.

@@ -95,6 +95,26 @@ namespace TorriRo.Tests
 
             Utilities.TutupBuku(5, 2026, Seed.LabaDitahan, dept);
             Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(0, 2026, Seed.LabaDitahan, dept));
+            Assert.True(Utilities.isHasClosedBook(new DateTime(2026, 3, 20)));
+        }
+
+        [Fact]
+        public void ClosingOneDepartmentLeavesTheOtherDepartmentsJournalsOpen()
+        {
+            var sma = new Department { NamaDepartment = "SMA Contoh" };
+            using (var db = new TorriRoContext())
+            {
+                db.Department.Add(sma);
+                db.SaveChanges();
+            }
+            Seed.Jurnal(sma.DepartmentID, new DateTime(2026, 3, 7), "SMA-1");
+            PostMarch();
+
+            Utilities.TutupBuku(3, 2026, Seed.LabaDitahan, dept);
+            using (var db = new TorriRoContext())
+                Assert.False(db.JurnalMaster.Single(j => j.NoVoucher == "SMA-1").TutupBulan);
+
+            Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(0, 2026, Seed.LabaDitahan, dept));
         }
 
         [Fact]
