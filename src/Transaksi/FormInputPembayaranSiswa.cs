@@ -271,7 +271,7 @@ namespace TorriRo.Transaksi
             decimal Bayar = Utilities.ToDecimal(txtJumlahBayar.EditValue);
 
             // db is created only by initLue on form load.
-            if (db == null || string.IsNullOrEmpty(txtNoBukti.Text) || string.IsNullOrEmpty(txtNis.Text) || Bayar == 0 || dtpTglBayar.EditValue == null)
+            if (db == null || string.IsNullOrEmpty(txtNoBukti.Text) || string.IsNullOrEmpty(txtNis.Text) || Bayar == 0 || dtpTglBayar.EditValue == null || lueKewajiban.EditValue == null)
             {
                 MessageBox.Show("Silakan lengkapi data.");
                 return;
@@ -296,6 +296,7 @@ namespace TorriRo.Transaksi
                 return;
             }
 
+            System.Data.Entity.DbContextTransaction transaksi = null;
             try
             {
                 // Casting dtpBulan.EditValue to DateTime requires a value. initTxt and the fee row
@@ -326,7 +327,8 @@ namespace TorriRo.Transaksi
                 };
                 db.JurnalMaster.Add(jm);
                 // The master is saved first so the database assigns jm.JurnalID, which both detail
-                // lines and the payment row reference.
+                // lines and the payment row reference, in one transaction with them.
+                transaksi = db.Database.BeginTransaction();
                 db.SaveChanges();
 
                 // Both lines carry the same Bayar amount, so debits equal credits for the journal.
@@ -360,6 +362,7 @@ namespace TorriRo.Transaksi
                 };
                 db.Penerimaan.Add(pm);
                 db.SaveChanges();
+                transaksi.Commit();
                 // Clears the inputs and reloads the list so the next balance check sees this
                 // payment.
                 initTxt();
@@ -370,6 +373,15 @@ namespace TorriRo.Transaksi
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+                // The shared context forgets the rows of the failed save, so the next Simpan
+                // does not send them again.
+                foreach (var entry in db.ChangeTracker.Entries().ToList())
+                    entry.State = System.Data.Entity.EntityState.Detached;
+            }
+            finally
+            {
+                // Rolls back a transaction that was not committed.
+                transaksi?.Dispose();
             }
         }
 

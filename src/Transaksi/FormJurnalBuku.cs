@@ -235,7 +235,8 @@ namespace TorriRo.Transaksi
 
                 wp.JurnalMaster.Add(MasterJurnal);
                 // The header is saved first so its generated JurnalID is available to the detail
-                // rows.
+                // rows, in one transaction with them so that a failing line leaves no header.
+                var transaksi = wp.Database.BeginTransaction();
                 wp.SaveChanges();
 
                 // Every grid row is saved, including the fixed row 0.
@@ -259,6 +260,7 @@ namespace TorriRo.Transaksi
                 }
 
                 wp.SaveChanges();
+                transaksi.Commit();
                 // Resets the form for the next entry, with a new voucher number and fresh preset
                 // lines.
                 initData();
@@ -267,6 +269,11 @@ namespace TorriRo.Transaksi
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+            }
+            finally
+            {
+                // Also ends an uncommitted transaction, which rolls the header back.
+                wp.Dispose();
             }
         }
 

@@ -97,6 +97,15 @@ namespace TorriRo.Tests
             Assert.Equal("Berhasil melakukan tutup buku.", Utilities.TutupBuku(bulan, tahun, Seed.LabaDitahan, dept));
         }
 
+        static void PendapatanSumbangan(int template, string noAkun)
+        {
+            using (var db = new TorriRoContext())
+            {
+                db.PenerimaanTemplate.Find(template).NoAkunPendapatan = noAkun;
+                db.SaveChanges();
+            }
+        }
+
         static string Ditutup(DateTime tanggal)
         {
             return string.Format("Tidak dapat menambahkan transaksi di bulan {0}, karena sudah ditutup buku.", tanggal.ToString("MMMM"));
@@ -242,7 +251,13 @@ namespace TorriRo.Tests
             var screen = BukaBuku("Kas Keluar");
             Ui.Run(() => screen.Get<DateEdit>("dtpTglTransaksi").EditValue = new DateTime(2026, 4, 2));
             Baris(screen, Seed.Biaya, 200, 0);
-            Baris(screen, Seed.Hutang, 100, 0);
+            Baris(screen, null, 100, 0);
+
+            // A line with no account fails to save, and takes its header with it.
+            Assert.NotEqual("Berhasil menyimpan data.", screen.Click("btnSimpan"));
+            using (var db = new TorriRoContext())
+                Assert.Empty(db.JurnalMaster.ToList());
+            Ui.Run(() => screen.Get<GridView>("GridView1").SetRowCellValue(2, "NoAkun", Seed.Hutang));
 
             Assert.Equal("Berhasil menyimpan data.", screen.Click("btnSimpan"));
             screen.Close();
@@ -346,6 +361,7 @@ namespace TorriRo.Tests
         {
             Seed.Kelas("7A", 1001, "Andi");
             int sumbangan = Seed.Template(dept, "Sumbangan", "SKR");
+            PendapatanSumbangan(sumbangan, "4199");
             var screen = Steps.CariSiswa("SKR", 1001);
             var view = screen.Get<GridView>("gridView1");
             Ui.Run(() =>
@@ -361,6 +377,12 @@ namespace TorriRo.Tests
                 screen.Get<TextEdit>("txtNoBukti").Text = "BKT-1";
                 screen.Get<DateEdit>("dtpTglBayar").EditValue = new DateTime(2026, 7, 10);
             });
+            // The template's revenue account is not in the chart: the payment fails whole, and
+            // once the template is mended the same entry saves.
+            Assert.NotEqual("Berhasil menyimpan data", screen.Click("btnSimpan"));
+            using (var db = new TorriRoContext())
+                Assert.Empty(db.JurnalMaster.ToList());
+            PendapatanSumbangan(sumbangan, Seed.Pendapatan);
             Assert.Equal("Berhasil menyimpan data", screen.Click("btnSimpan"));
             screen.Close();
 
