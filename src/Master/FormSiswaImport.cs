@@ -41,11 +41,18 @@ namespace TorriRo.Master
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 importFileName = ofd.FileName;
-                // Only the sheet names are read here. The file is opened again on Load Sheet, so
-                // it must still exist then.
-                var excelFile = new ExcelQueryFactory(importFileName);
-                var sheetNames = excelFile.GetWorksheetNames();
-                cmbWorkSheet.DataSource = sheetNames.ToList();
+                try
+                {
+                    // Only the sheet names are read here. The file is opened again on Load Sheet,
+                    // so it must still exist then.
+                    var excelFile = new ExcelQueryFactory(importFileName);
+                    var sheetNames = excelFile.GetWorksheetNames();
+                    cmbWorkSheet.DataSource = sheetNames.ToList();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
         }
@@ -111,6 +118,7 @@ namespace TorriRo.Master
                 count = _imageStream.ReadByte();
             }
             _fileStream.Close();
+            _imageStream.Close();
 
             MessageBox.Show("Berhasil mengopy contoh file Excel.");
         }

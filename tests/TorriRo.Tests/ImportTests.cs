@@ -63,6 +63,12 @@ namespace TorriRo.Tests
         [Fact]
         public void ImportWithoutClassIsRefused()
         {
+            File.WriteAllText(sample, "Nis,NamaSiswa");
+            var bukanXls = Screen.Open("importDataSiswaToolStripMenuItem");
+            Ui.NextFile = sample;
+            Assert.NotNull(bukanXls.Click("btnLoadExcel"));
+            bukanXls.Close();
+
             File.Copy(kosong, sample, true);
             var screen = LoadSheet(sample, "Kosong");
             screen.Click("btnLoadSheet");
