@@ -279,9 +279,14 @@ namespace TorriRo
                         // Without --databases the dump carries no CREATE DATABASE or USE
                         // statements, so piping it into "mysql ... valutemp" loads the tables into
                         // the copy rather than back into the source.
+                        // Each step that the archive needs ends the script with exit code 1 when
+                        // it fails, so that no rows are deleted without an archive.
                         sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost " + CConstant.DbDatabase + " | mysql " + userAndPass + " valutemp");
+                        sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost --databases valutemp > \"" + tempfile + "\"");
+                        sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("copy \"" + tempfile + "\" \"" + str1 + "\"");
+                        sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("del \"" + tempfile + "\"");
                         sw.WriteLine("echo Proses Peremajaan selesai");
                         sw.WriteLine("pause");
@@ -290,9 +295,13 @@ namespace TorriRo
                     // archive dump is written before the live rows are deleted. The script ends
                     // with "pause", so the deletion only starts after the user closes the console
                     // window.
-                    System.Diagnostics.Process.Start(batchFullPath).WaitForExit();
-                    // Runs even when mysqldump or mysql fails inside the script, because the
-                    // process exit is awaited but its result is never checked.
+                    System.Diagnostics.Process script = System.Diagnostics.Process.Start(batchFullPath);
+                    script.WaitForExit();
+                    // Runs only when every step of the script succeeded.
+                    if (script.ExitCode != 0)
+                    {
+                        throw new Exception("Proses Peremajaan gagal, data transaksi tidak dihapus.");
+                    }
                     DeleteTransTable(dateTime);
                 }
             }
@@ -397,14 +406,18 @@ namespace TorriRo
                 dbCmd.Parameters.Add(CData.CreateParam("Date1", dateTime));
                 dbCmd.ExecuteNonQuery();
 
-                // Commit comes only after all ten deletes. On an exception the connection is not
-                // closed here.
+                // Commit comes only after all ten deletes. On an exception the connection is
+                // closed in finally, which rolls the uncommitted deletes back.
                 dbTrans.Commit();
                 dbCon.Close();
             }
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                dbCon.Close();
             }
         }
 
@@ -465,19 +478,18 @@ namespace TorriRo
                         sw.WriteLine(sqlDrive);
                         sw.WriteLine("cd " + sqlFolder);
                         sw.WriteLine("copy \"" + str1 + "\" " + tempfile);
-                        sw.WriteLine("mysql --user="+CConstant.DbUserId+" --password="+CConstant.DbPassword+" < \"" + tempfile + "\"");
+                        // The file is loaded into valutemp alone: its own DROP DATABASE, CREATE
+                        // DATABASE and USE lines are left out, so an ordinary backup of the live
+                        // database never replaces it.
+                        sw.WriteLine("mysqladmin --user=" + CConstant.DbUserId + " --password=" + CConstant.DbPassword + " create valutemp");
+                        sw.WriteLine("findstr /l /v /b /c:\"/*!40000 DROP DATABASE\" /c:\"CREATE DATABASE\" /c:\"USE \" \"" + tempfile + "\" | mysql --user="+CConstant.DbUserId+" --password="+CConstant.DbPassword+" valutemp");
                         sw.WriteLine("del \"" + tempfile + "\"");
                         sw.WriteLine("echo Proses Restore selesai");
                         sw.WriteLine("pause");
                     }
-                    // Does not wait for the script, so the connection is switched to "valutemp"
-                    // while the import may still be running, and before the console's "pause" is
-                    // answered.
-                    System.Diagnostics.Process.Start(batchFullPath);
-                    // The script imports the whole file, including any CREATE DATABASE or USE it
-                    // holds. "valutemp" only holds the data when the file was written by
-                    // RenewalMySql, whose second dump is taken from the valutemp copy with
-                    // --databases.
+                    // Waits for the script, so the connection is switched to "valutemp" once the
+                    // import has finished and the console's "pause" is answered.
+                    System.Diagnostics.Process.Start(batchFullPath).WaitForExit();
                     CConstant.ChangeToTempData("valutemp");
 
                     OK = true;

@@ -25,7 +25,7 @@ namespace TorriRo
 
             // The DateTime check runs before the general OleDb branch, so OleDb dates never reach
             // it.
-            if (driverType.Equals("System.Data.OleDb") && paramValue.GetType().ToString().Equals("System.DateTime"))
+            if (driverType.Equals("System.Data.OleDb") && paramValue is DateTime)
             {
                 DateTime tgl = Convert.ToDateTime(paramValue);
                 
@@ -33,9 +33,8 @@ namespace TorriRo
                 param.ParameterName = "@" + paramName;
                 param.DbType = DbType.DateTime;
 
-                // The date is sent as a #-delimited text value with only the date part. Month and
-                // day are not zero-padded, so month 3 is written as "3".
-                param.Value = "#" + tgl.Year.ToString() + "-" + tgl.Month.ToString() + "-" + tgl.Day.ToString() + "#";
+                // The DateTime-typed parameter takes the date and time as they are.
+                param.Value = tgl;
             }
             else if (driverType.Equals("System.Data.SqlClient") || driverType.Equals("System.Data.OleDb"))
             {

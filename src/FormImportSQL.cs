@@ -55,9 +55,16 @@ namespace TorriRo
             if (dlgOpen.ShowDialog() == DialogResult.OK)
             {
                 this.FileName = dlgOpen.FileName;
-                var excelFile = new ExcelQueryFactory(this.FileName);
-                var namaSheets = excelFile.GetWorksheetNames();
-                cmbSheet.DataSource = namaSheets.ToList();
+                try
+                {
+                    var excelFile = new ExcelQueryFactory(this.FileName);
+                    var namaSheets = excelFile.GetWorksheetNames();
+                    cmbSheet.DataSource = namaSheets.ToList();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -132,17 +139,25 @@ namespace TorriRo
         private void btnCopy_Click(object sender, EventArgs e)
         {
             string FieldName = cmbFieldName.Text;
-            // Rows are paired by position, not by Nis or name. Sheet row i overwrites stored row
-            // i, so both grids must list the same students in the same order.
-            for (int i = 0; i < this.gridView2.RowCount; i++)
+            try
             {
-                string nama = this.gridView2.GetRowCellValue(i, "NamaSiswa").ToString();
-                // Only the columns built in btnLoadSheet_Click exist in the sheet table, so a
-                // field such as SiswaID has no value there to copy.
-                string _val = this.gridView2.GetRowCellValue(i, FieldName).ToString();
-                // gridView1 edits the entities tracked by db, so copied values reach the database
-                // only when Save is pressed.
-                this.gridView1.SetRowCellValue(i, FieldName, _val);
+                // Rows are paired by position, not by Nis or name. Sheet row i overwrites stored
+                // row i, so both grids must list the same students in the same order.
+                for (int i = 0; i < this.gridView2.RowCount; i++)
+                {
+                    string nama = this.gridView2.GetRowCellValue(i, "NamaSiswa").ToString();
+                    // Only the columns built in btnLoadSheet_Click exist in the sheet table, so a
+                    // field such as SiswaID has no value there to copy, and the copy stops with
+                    // a message.
+                    string _val = this.gridView2.GetRowCellValue(i, FieldName).ToString();
+                    // gridView1 edits the entities tracked by db, so copied values reach the
+                    // database only when Save is pressed.
+                    this.gridView1.SetRowCellValue(i, FieldName, _val);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -159,7 +174,6 @@ namespace TorriRo
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                throw;
             }
         }
 
@@ -184,12 +198,11 @@ namespace TorriRo
                     // with no separator, or with more than two parts such as "Jakarta, 5 Jan.
                     // 1990", are left alone.
                     string[] sTmp = tmptgl.Split(",.".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-                    if (sTmp.Length == 2)
+                    // Month names are read in id-ID. A row whose date does not fit is left alone
+                    // too, and the loop goes on.
+                    if (sTmp.Length == 2 && DateTime.TryParseExact(sTmp[1].Trim(), "d MMMM yyyy", culture, DateTimeStyles.None, out t))
                     {
                         tmptgl = sTmp[0];
-                        // Month names are read in id-ID. A date that does not fit stops the loop,
-                        // and earlier rows stay changed.
-                        t = DateTime.ParseExact(sTmp[1].Trim(), "d MMMM yyyy", culture);
                         this.gridView2.SetRowCellValue(i, "TmpLahir", tmptgl.Trim());
                         this.gridView2.SetRowCellValue(i, "TglLahir", t);
                     }
@@ -208,20 +221,20 @@ namespace TorriRo
             try
             {
                 //pattern diletakkan di akhir alamat
-                Regex re = new Regex(@"(\d*? \d*)$", RegexOptions.IgnoreCase);
+                Regex re = new Regex(@"(\d*? \d{6,})$", RegexOptions.IgnoreCase);
                 for (int i = 0; i < this.gridView2.RowCount; i++)
                 {
                     string AlamatSiswa = this.gridView2.GetRowCellValue(i, "AlamatSiswa").ToString();
-                    // Matches a space and the digits after it at the end. "Jl. Mawar 08123456"
-                    // gives the address "Jl. Mawar" and the number "08123456". Digits just before
-                    // that space are taken as well.
+                    // Matches a space and at least six digits after it at the end, so a house,
+                    // RT or postal number stays in the address. "Jl. Mawar 08123456" gives the
+                    // address "Jl. Mawar" and the number "08123456". Digits just before that
+                    // space are taken as well.
                     Match m = re.Match(AlamatSiswa);
                     if (m.Success)
                     {
                         string NoHapeSiswa = m.Groups[1].ToString();
-                        // Replace removes every occurrence of the matched text, not only the
-                        // trailing one.
-                        string NewAlamatSiswa = AlamatSiswa.Replace(NoHapeSiswa, "");
+                        // Only the trailing match is cut off the address.
+                        string NewAlamatSiswa = AlamatSiswa.Substring(0, m.Index);
                         this.gridView2.SetRowCellValue(i, "AlamatSiswa", NewAlamatSiswa.Trim());
                         this.gridView2.SetRowCellValue(i, "NoHapeSiswa", NoHapeSiswa.Trim());
                     }

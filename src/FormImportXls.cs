@@ -37,10 +37,17 @@ namespace TorriRo
             {
                 FileName = dlg.FileName;
 
-                ExcelQueryFactory factory = new ExcelQueryFactory(FileName);
-                var worksheetNames = factory.GetWorksheetNames();
+                try
+                {
+                    ExcelQueryFactory factory = new ExcelQueryFactory(FileName);
+                    var worksheetNames = factory.GetWorksheetNames();
 
-                cmbWorkSheet.DataSource = worksheetNames.ToList();
+                    cmbWorkSheet.DataSource = worksheetNames.ToList();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
@@ -212,8 +219,9 @@ namespace TorriRo
         {
             try
             {
-                // A match needs a space followed only by digits up to the end of the address.
-                Regex rgx = new Regex(@"(\d*? \d*)$", RegexOptions.IgnoreCase);
+                // A match needs a space followed only by digits, at least six, up to the end of
+                // the address, so a house, RT or postal number stays in the address.
+                Regex rgx = new Regex(@"(\d*? \d{6,})$", RegexOptions.IgnoreCase);
                 using (TorriRoContext ctx = new TorriRoContext())
                 {
                     // Rows that already have NoTelpSiswa are skipped, so running this again does
@@ -226,10 +234,9 @@ namespace TorriRo
                         if (m.Success)
                         {
                             var tel = m.Groups[1].ToString();
-                            // Replace removes every occurrence of the matched text anywhere in the
-                            // address, not only the trailing one.
-                            siswa.AlamatSiswa = siswa.AlamatSiswa.Replace(tel, "");
-                            siswa.NoTelpSiswa = tel;
+                            // Only the trailing match is cut off the address.
+                            siswa.AlamatSiswa = siswa.AlamatSiswa.Substring(0, m.Index).Trim();
+                            siswa.NoTelpSiswa = tel.Trim();
                         }
                     }
                     ctx.SaveChanges();

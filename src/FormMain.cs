@@ -43,7 +43,7 @@ namespace TorriRo
             {
                 case "settingDatabaseToolStripMenuItem":
                     // Opened modally and never made an MDI child.
-                    new OptionForm().ShowDialog();
+                    using (var option = new OptionForm()) option.ShowDialog();
                     break;
                 case "backupDatabaseToolStripMenuItem":
                     CBackUp.Backup();

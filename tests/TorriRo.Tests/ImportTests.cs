@@ -91,6 +91,18 @@ namespace TorriRo.Tests
             screen.Click("btnLoadFile");
             Ui.Run(() => screen.Get<ComboBox>("cmbSheet").SelectedItem = "Kosong");
             screen.Click("btnLoadSheet");
+            var sheet = screen.Get<GridView>("gridView2");
+            Ui.Run(() => sheet.SetRowCellValue(0, "AlamatSiswa", "Jl. Mawar 12"));
+            Assert.Equal("Sukses", screen.Click("btnFixTelp"));
+            Assert.Equal("Jl. Mawar 12", Ui.Run(() => sheet.GetRowCellValue(0, "AlamatSiswa")));
+
+            // SiswaID is not in the sheet, and a JK longer than its column is refused by Simpan:
+            // both are answered with a message.
+            Ui.Run(() => screen.Get<ComboBox>("cmbFieldName").SelectedValue = "SiswaID");
+            Assert.NotNull(screen.Click("btnCopy"));
+            Ui.Run(() => screen.Get<GridView>("gridView1").SetRowCellValue(0, "JK", "Laki-laki"));
+            Assert.NotEqual("Berhasil menyimpan data", screen.Click("ak_siswaBindingNavigatorSaveItem"));
+
             Ui.Run(() => screen.Get<ComboBox>("cmbFieldName").SelectedValue = "JK");
 
             screen.Click("btnCopy");
