@@ -279,9 +279,9 @@ namespace TorriRo
                         // Without --databases the dump carries no CREATE DATABASE or USE
                         // statements, so piping it into "mysql ... valutemp" loads the tables into
                         // the copy rather than back into the source.
+                        sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost " + CConstant.DbDatabase + " | mysql " + userAndPass + " valutemp");
                         // Each step that the archive needs ends the script with exit code 1 when
                         // it fails, so that no rows are deleted without an archive.
-                        sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost " + CConstant.DbDatabase + " | mysql " + userAndPass + " valutemp");
                         sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost --databases valutemp > \"" + tempfile + "\"");
                         sw.WriteLine("if errorlevel 1 exit /b 1");
