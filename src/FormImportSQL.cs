@@ -33,9 +33,9 @@ namespace TorriRo
             DataTable dt = new DataTable();
             dt.Columns.Add("FieldName");
             // The field list also includes the hidden SiswaID column.
-            foreach (DevExpress.XtraGrid.Columns.GridColumn var in this.gridView1.Columns)
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in this.gridView1.Columns)
             {
-                dt.Rows.Add(new string[] { var.FieldName });
+                dt.Rows.Add(new string[] { column.FieldName });
             }
 
             cmbFieldName.DataSource = dt;
@@ -80,7 +80,7 @@ namespace TorriRo
                 string sheetName = cmbSheet.Text;
                 var excelFile = new ExcelQueryFactory(this.FileName);
                 // LinqToExcel maps sheet columns to ak_siswa properties by header name.
-                var artistAlbums = from a in excelFile.Worksheet<ak_siswa>(sheetName) select a;
+                var siswaSheet = from a in excelFile.Worksheet<ak_siswa>(sheetName) select a;
 
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Nis");
@@ -96,21 +96,21 @@ namespace TorriRo
                 dt.Columns.Add("AsalSekolah");
                 dt.Columns.Add("TahunMasuk");
 
-                foreach (var var in artistAlbums)
+                foreach (var siswa in siswaSheet)
                 {
                     DataRow row = dt.NewRow();
-                    row["Nis"] = var.Nis;
-                    row["NamaSiswa"] = var.NamaSiswa;
-                    row["AlamatSiswa"] = var.AlamatSiswa;
-                    row["JK"] = var.JK;
-                    row["TmpLahir"] = var.TmpLahir;
-                    row["TglLahir"] = var.TglLahir;
-                    row["NamaAyah"] = var.NamaAyah;
-                    row["NamaIbu"] = var.NamaIbu;
-                    row["NoTelpSiswa"] = var.NoTelpSiswa;
-                    row["NoHapeSiswa"] = var.NoHapeSiswa;
-                    row["AsalSekolah"] = var.AsalSekolah;
-                    row["TahunMasuk"] = var.TahunMasuk;
+                    row["Nis"] = siswa.Nis;
+                    row["NamaSiswa"] = siswa.NamaSiswa;
+                    row["AlamatSiswa"] = siswa.AlamatSiswa;
+                    row["JK"] = siswa.JK;
+                    row["TmpLahir"] = siswa.TmpLahir;
+                    row["TglLahir"] = siswa.TglLahir;
+                    row["NamaAyah"] = siswa.NamaAyah;
+                    row["NamaIbu"] = siswa.NamaIbu;
+                    row["NoTelpSiswa"] = siswa.NoTelpSiswa;
+                    row["NoHapeSiswa"] = siswa.NoHapeSiswa;
+                    row["AsalSekolah"] = siswa.AsalSekolah;
+                    row["TahunMasuk"] = siswa.TahunMasuk;
                     dt.Rows.Add(row);
                 }
 
