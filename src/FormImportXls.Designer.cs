@@ -153,7 +153,7 @@ namespace TorriRo
             this.Controls.Add(this.panel1);
             this.Name = "FormImportXls";
             this.Text = "Form Import From Excel";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FormImportXls_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

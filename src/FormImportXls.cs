@@ -18,7 +18,7 @@ namespace TorriRo
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FormImportXls_Load(object sender, EventArgs e)
         {
             using (TorriRoContext ctx = new TorriRoContext())
             {
@@ -64,7 +64,7 @@ namespace TorriRo
 
                 ExcelQueryFactory factory = new ExcelQueryFactory(FileName);
                 // LinqToExcel maps sheet columns to ak_siswa properties by header name.
-                var  siswaFromDB = from x in factory.Worksheet<ak_siswa>(workSheet) select x;
+                var  siswaFromSheet = from x in factory.Worksheet<ak_siswa>(workSheet) select x;
 
                 var dataTable = new DataTable();
                 dataTable.Columns.Add("Nis");
@@ -76,7 +76,7 @@ namespace TorriRo
                 dataTable.Columns.Add("NamaAyah");
                 dataTable.Columns.Add("NamaIbu");
 
-                foreach (ak_siswa sisw in siswaFromDB)
+                foreach (ak_siswa sisw in siswaFromSheet)
                 {
                     var row = dataTable.NewRow();
                     row["Nis"] = sisw.Nis;
@@ -114,7 +114,7 @@ namespace TorriRo
                 string workSheet = cmbWorkSheet.Text;
 
                 ExcelQueryFactory factory = new ExcelQueryFactory(FileName);
-                var siswaFromDB = from x in factory.Worksheet<ak_siswa>(workSheet) select new { Nis =x.Nis
+                var siswaFromSheet = from x in factory.Worksheet<ak_siswa>(workSheet) select new { Nis =x.Nis
                     ,NamaSiswa =x.NamaSiswa,JK=x.JK,NamaAyah =x.NamaAyah , NamaIbu = x.NamaIbu , 
                  TmpLahir = x.TmpLahir , TglLahir = x.TglLahir , AlamatSiswa=x.AlamatSiswa
                 , NoTelpSiswa = x.NoTelpSiswa , NoHapeSiswa = x.NoHapeSiswa , TahunMasuk = x.TahunMasuk};
@@ -131,9 +131,7 @@ namespace TorriRo
                         ctx.Siswa.Remove(m);
                     }
 
-                    IFormatProvider iD = new CultureInfo("id-ID", true);
-
-                    foreach (var sisw in siswaFromDB)
+                    foreach (var sisw in siswaFromSheet)
                     {
                         var siswa = new ak_siswa();
                         siswa.Nis = sisw.Nis;
@@ -154,8 +152,7 @@ namespace TorriRo
                     ctx.SaveChanges();
 
                     // The grid then shows students from every class, not only the imported one.
-                    var m1 = ctx.Siswa.Select(s => s).ToList();
-                    dataGridView1.DataSource = m1;
+                    dataGridView1.DataSource = ctx.Siswa.Select(s => s).ToList();
                 }
                 finally
                 {
@@ -184,7 +181,6 @@ namespace TorriRo
                     // query, so the next click moves on to rows still to be handled.
                     foreach (var siswa in data.Take(10))
                     {
-                        var id = siswa.SiswaID;
                         string tmpLahir = siswa.TmpLahir;
                         // Splitting on both ',' and '.' drops empty pieces, so "Bandung, 5 Januari
                         // 2001" gives reg[0] "Bandung" and reg[1] " 5 Januari 2001". Any pieces
