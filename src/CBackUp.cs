@@ -83,8 +83,8 @@ namespace TorriRo
         public static void BackupMySql()
         {
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            String str1 = "";
-            String str2 = "";
+            String backupFile = "";
+            String dumpPath = "";
             String dumpFolder = "";
             String dumpDrive = "";
             String batchFullPath = "";
@@ -95,20 +95,20 @@ namespace TorriRo
                 SaveFileDialog1.FileName = "Backup" + DateTime.Now.ToString("ddMMMyy") + ".sql";
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    str1 = SaveFileDialog1.FileName;
-                    str2 = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
-                    if (!File.Exists(str2))
+                    backupFile = SaveFileDialog1.FileName;
+                    dumpPath = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
+                    if (!File.Exists(dumpPath))
                     {
                         throw new Exception("Ubah lokasi MySqlDump!");
                     }
 
-                    dumpFolder = Path.GetDirectoryName(str2);
-                    dumpDrive = Path.GetPathRoot(str2);
+                    dumpFolder = Path.GetDirectoryName(dumpPath);
+                    dumpDrive = Path.GetPathRoot(dumpPath);
                     // The first two characters of the root, e.g. "c:" from "c:\". The script needs
                     // this line because "cd" alone does not change the current drive in cmd.
                     dumpDrive = dumpDrive.Substring(0, 2);
 
-                    tempfile = Path.GetFileName(str1);
+                    tempfile = Path.GetFileName(backupFile);
 
                     // The script is written beside mysqldump.exe and runs from that folder, so the
                     // "mysqldump" and "mysql" names resolve there. The folder must therefore be
@@ -127,7 +127,7 @@ namespace TorriRo
                         sw.WriteLine("mysqldump --add-drop-database --add-drop-table --user=" + CConstant.DbUserId + " --password=" + CConstant.DbPassword + " --host=localhost --databases " + CConstant.DbDatabase + " > \"" + tempfile + "\"");
                         // Copies rather than writing straight to the chosen path, so the dump
                         // always lands first in the MySQL bin folder.
-                        sw.WriteLine("copy \"" + tempfile + "\" \"" + str1 + "\"");
+                        sw.WriteLine("copy \"" + tempfile + "\" \"" + backupFile + "\"");
                         sw.WriteLine("del \"" + tempfile + "\"");
                         sw.WriteLine("echo Proses Backup selesai");
                         sw.WriteLine("pause");
@@ -158,8 +158,8 @@ namespace TorriRo
         public static void RestoreMySql()
         {
             OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
-            String str1 = "";
-            String str2 = "";
+            String backupFile = "";
+            String dumpPath = "";
             String sqlFolder = "";
             String sqlDrive = "";
             String batchFullPath = "";
@@ -171,18 +171,18 @@ namespace TorriRo
                 OpenFileDialog1.Filter = "MySql BackUp Files|*.sql|All Files|*.*";
                 if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    str1 = OpenFileDialog1.FileName;
-                    str2 = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
-                    if (!File.Exists(str2))
+                    backupFile = OpenFileDialog1.FileName;
+                    dumpPath = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
+                    if (!File.Exists(dumpPath))
                     {
                         throw new Exception("Ubah lokasi MySqlDump!");
                     }
 
-                    sqlFolder = Path.GetDirectoryName(str2);
-                    sqlDrive = Path.GetPathRoot(str2);
+                    sqlFolder = Path.GetDirectoryName(dumpPath);
+                    sqlDrive = Path.GetPathRoot(dumpPath);
                     sqlDrive = sqlDrive.Substring(0, 2);
 
-                    tempfile = Path.GetFileName(str1);
+                    tempfile = Path.GetFileName(backupFile);
                     // Spaces are stripped because the copy target on the next script line is not
                     // quoted. For example, "My Data.sql" becomes "MyData.sql" in the bin folder.
                     tempfile = tempfile.Replace(" ", "");
@@ -195,7 +195,7 @@ namespace TorriRo
                         sw.WriteLine("echo Proses Restore mulai");
                         sw.WriteLine(sqlDrive);
                         sw.WriteLine("cd " + sqlFolder);
-                        sw.WriteLine("copy \"" + str1 + "\" " + tempfile);
+                        sw.WriteLine("copy \"" + backupFile + "\" " + tempfile);
                         // Carries no database name, so the file must select or create its own
                         // database. Dumps made with --databases, as in BackupMySql, do this.
                         sw.WriteLine("mysql --user=" + CConstant.DbUserId + " --password=" + CConstant.DbPassword + " < \"" + tempfile + "\"");
@@ -230,8 +230,8 @@ namespace TorriRo
         public static void RenewalMySql(DateTime dateTime)
         {
             SaveFileDialog SaveFileDialog1 = new SaveFileDialog();
-            String str1 = "";
-            String str2 = "";
+            String archiveFile = "";
+            String dumpPath = "";
             String dumpFolder = "";
             String dumpDrive = "";
             String batchFullPath = "";
@@ -250,18 +250,18 @@ namespace TorriRo
                 SaveFileDialog1.FileName = "Data" + dateTime.ToString("ddMMMyy") + ".sql";
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    str1 = SaveFileDialog1.FileName;
-                    str2 = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
-                    if (!File.Exists(str2))
+                    archiveFile = SaveFileDialog1.FileName;
+                    dumpPath = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
+                    if (!File.Exists(dumpPath))
                     {
                         throw new Exception("Ubah lokasi MySqlDump!");
                     }
 
-                    dumpFolder = Path.GetDirectoryName(str2);
-                    dumpDrive = Path.GetPathRoot(str2);
+                    dumpFolder = Path.GetDirectoryName(dumpPath);
+                    dumpDrive = Path.GetPathRoot(dumpPath);
                     dumpDrive = dumpDrive.Substring(0, 2);
 
-                    tempfile = Path.GetFileName(str1);
+                    tempfile = Path.GetFileName(archiveFile);
 
                     batchFullPath = dumpFolder + "\\backup.cmd";
                     if (File.Exists(batchFullPath)) File.Delete(batchFullPath);
@@ -285,7 +285,7 @@ namespace TorriRo
                         sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("mysqldump --add-drop-database --add-drop-table " + userAndPass + " --host=localhost --databases valutemp > \"" + tempfile + "\"");
                         sw.WriteLine("if errorlevel 1 exit /b 1");
-                        sw.WriteLine("copy \"" + tempfile + "\" \"" + str1 + "\"");
+                        sw.WriteLine("copy \"" + tempfile + "\" \"" + archiveFile + "\"");
                         sw.WriteLine("if errorlevel 1 exit /b 1");
                         sw.WriteLine("del \"" + tempfile + "\"");
                         sw.WriteLine("echo Proses Peremajaan selesai");
@@ -442,8 +442,8 @@ namespace TorriRo
         {
             Boolean OK = false;
             OpenFileDialog OpenFileDialog1 = new OpenFileDialog();
-            String str1 = "";
-            String str2 = "";
+            String backupFile = "";
+            String dumpPath = "";
             String sqlFolder = "";
             String sqlDrive = "";
             String batchFullPath = "";
@@ -455,18 +455,18 @@ namespace TorriRo
                 OpenFileDialog1.Filter = "MySql BackUp Files|*.sql|All Files|*.*";
                 if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    str1 = OpenFileDialog1.FileName;
-                    str2 = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
-                    if (!File.Exists(str2))
+                    backupFile = OpenFileDialog1.FileName;
+                    dumpPath = RegUtil.LoadReg(CConstant.ApplicationName, "DumpPath", "c:\\mysql-5.0.51b-win32\\bin\\mysqldump.exe");
+                    if (!File.Exists(dumpPath))
                     {
                         throw new Exception("Ubah lokasi MySqlDump!");
                     }
 
-                    sqlFolder = Path.GetDirectoryName(str2);
-                    sqlDrive = Path.GetPathRoot(str2);
+                    sqlFolder = Path.GetDirectoryName(dumpPath);
+                    sqlDrive = Path.GetPathRoot(dumpPath);
                     sqlDrive = sqlDrive.Substring(0, 2);
 
-                    tempfile = Path.GetFileName(str1);
+                    tempfile = Path.GetFileName(backupFile);
                     tempfile = tempfile.Replace(" ", "");
 
                     batchFullPath = sqlFolder + "\\restore.cmd";
@@ -477,7 +477,7 @@ namespace TorriRo
                         sw.WriteLine("echo Proses Restore mulai");
                         sw.WriteLine(sqlDrive);
                         sw.WriteLine("cd " + sqlFolder);
-                        sw.WriteLine("copy \"" + str1 + "\" " + tempfile);
+                        sw.WriteLine("copy \"" + backupFile + "\" " + tempfile);
                         // The file is loaded into valutemp alone: its own DROP DATABASE, CREATE
                         // DATABASE and USE lines are left out, so an ordinary backup of the live
                         // database never replaces it.
