@@ -60,26 +60,26 @@ namespace TorriRo.Model
                     //#end [check if closed monthly or yearly]
 
                     //#start [check if selected month-year is already closed]
-                    var qry2 = from l in dc.LabaRugi where l.Bulan == bulan && l.Tahun == tahun && l.DepartmentID == departmentID select l.LabaRugiID;
-                    var qry3 = from tb in dc.Neraca where tb.Bulan == bulan && tb.Tahun == tahun && tb.DepartmentID == departmentID select tb.NeracaID;
+                    var closedLabaRugi = from l in dc.LabaRugi where l.Bulan == bulan && l.Tahun == tahun && l.DepartmentID == departmentID select l.LabaRugiID;
+                    var closedNeraca = from tb in dc.Neraca where tb.Bulan == bulan && tb.Tahun == tahun && tb.DepartmentID == departmentID select tb.NeracaID;
                     // A period counts as already closed when either snapshot table holds rows for
                     // this bulan, tahun and department. A year close is stored with Bulan 0, so it
                     // never clashes with the month closes of the same year.
-                    if (qry2.Count() > 0 || qry3.Count() > 0)
+                    if (closedLabaRugi.Count() > 0 || closedNeraca.Count() > 0)
                     {
                         PeriodeBulan PeriodeTutupBuku = (PeriodeBulan)bulan;
-                        string strPeriodeBulan = (int)PeriodeTutupBuku == 0 ? "tahun " : "bulan " + PeriodeTutupBuku;
+                        string strPeriodeBulan = bulan == 0 ? "tahun " : "bulan " + PeriodeTutupBuku;
                         return string.Format("Maaf, periode {0} {1} sudah pernah ditutup buku.", strPeriodeBulan, tahun);
                     }
                     //#end [check if selected month-year is already closed]
 
                     //#start [check if there are unclosed book month-year]
-                    int qry1 = dc.JurnalMaster
+                    int openJurnalCount = dc.JurnalMaster
                         .Where(j => j.TglTransaksi >= tglAwal && j.TglTransaksi <= tglAkhir && j.TutupBulan == false && j.DepartmentID == departmentID)
                         .Count();
                     // A year close needs every month closed first: any journal of the department's
                     // year still flagged TutupBulan false stops it. A month close is not held up by its own journals.
-                    if (closeYear && qry1 > 0)
+                    if (closeYear && openJurnalCount > 0)
                     {
                         return "Maaf, ada bulan yang belum ditutup buku.\nSilakan tutup buku semua bulan dulu.";
                     }
@@ -226,7 +226,6 @@ namespace TorriRo.Model
     /// </summary>
     public static decimal getLabaRugiNominal(DateTime tglAwal, DateTime tglAkhir, int DepartmentID)
     {
-        decimal labaRugiNominal = 0;
         TorriRoContext dc = new TorriRoContext();
         try
         {
@@ -245,8 +244,7 @@ namespace TorriRo.Model
                 // Sum over an empty set yields null, which is treated as 0 here.
                 credit = credit == null ? 0 : credit;
                 debet = debet == null ? 0 : debet;
-                labaRugiNominal = credit.Value - debet.Value;
-                return labaRugiNominal;
+                return credit.Value - debet.Value;
             }
         finally
         {
@@ -261,16 +259,15 @@ namespace TorriRo.Model
     /// </summary>
     public static string getNoVoucher( string  pattern, JurnalType type)
     {
-        string  temp = "";
         int Index = 0;
         string date = "";
 
-        string seedID1, seedID2;
+        string prefix, suffix;
         int length;
 
 
-        seedID1 = "";
-        seedID2 = "";
+        prefix = "";
+        suffix = "";
         length = pattern.Length;
         if (pattern.Contains("%"))
         {
@@ -282,14 +279,14 @@ namespace TorriRo.Model
 
         // The pattern must contain '#', because IndexOf would otherwise return -1 and Substring
         // would throw.
-        seedID1 = pattern.Substring(0, pattern.IndexOf("#"));
-        seedID2 = pattern.Substring(pattern.LastIndexOf("#") + 1);
+        prefix = pattern.Substring(0, pattern.IndexOf("#"));
+        suffix = pattern.Substring(pattern.LastIndexOf("#") + 1);
 
         if (!date.Equals(""))
         {
             // The date is substituted only when it lies inside the prefix or suffix text.
-            seedID1 = seedID1.Replace(date, DateTime.Now.ToString(date.Replace("%", "")));
-            seedID2 = seedID2.Replace(date, DateTime.Now.ToString(date.Replace("%", "")));
+            prefix = prefix.Replace(date, DateTime.Now.ToString(date.Replace("%", "")));
+            suffix = suffix.Replace(date, DateTime.Now.ToString(date.Replace("%", "")));
         }
 
         TorriRoContext dc = new TorriRoContext();
@@ -297,11 +294,11 @@ namespace TorriRo.Model
         {
             // The pattern variable is reused as a numeric format string of zeros whose width
             // equals the counter width, so 5 formatted with "0000" gives "0005".
-            pattern = "".PadRight(length - seedID1.Length - seedID2.Length, '0');
+            pattern = "".PadRight(length - prefix.Length - suffix.Length, '0');
 
             // Matching on the exact length keeps the counters at the same width, so the descending
             // string sort finds the highest number.
-            IQueryable<JurnalMaster> q = dc.JurnalMaster.Where(j => j.NoVoucher.StartsWith(seedID1) && j.NoVoucher.EndsWith(seedID2) &&
+            IQueryable<JurnalMaster> q = dc.JurnalMaster.Where(j => j.NoVoucher.StartsWith(prefix) && j.NoVoucher.EndsWith(suffix) &&
                                             j.NoVoucher.Length == length);
             if (type == JurnalType.JurnalUmum)//jurnal umum
                 q = q.Where(j => j.Memorial == false && j.BukuID == 0).OrderByDescending(j => j.NoVoucher);
@@ -310,19 +307,19 @@ namespace TorriRo.Model
             else if (type == JurnalType.Buku)
                 q = q.Where(j => j.Memorial == false).OrderByDescending(j => j.NoVoucher);
 
-            string dtNoVoucher = q.Select(j => j.NoVoucher).FirstOrDefault();
+            string lastNoVoucher = q.Select(j => j.NoVoucher).FirstOrDefault();
 
 
 
-            if (dtNoVoucher != null)
+            if (lastNoVoucher != null)
             {
-                string number = dtNoVoucher.ToLower();
+                string number = lastNoVoucher.ToLower();
 
                 // The query matched the prefix, suffix and length, so they are cut off by length.
-                if (!seedID1.Equals(""))
-                    number = number.Substring(seedID1.Length);
-                if (!seedID2.Equals(""))
-                    number = number.Substring(0, number.Length - seedID2.Length);
+                if (!prefix.Equals(""))
+                    number = number.Substring(prefix.Length);
+                if (!suffix.Equals(""))
+                    number = number.Substring(0, number.Length - suffix.Length);
 
                 // After the prefix and suffix are stripped, the remainder must parse as an
                 // integer, or Convert throws. With no match the counter starts at 1.
@@ -337,8 +334,7 @@ namespace TorriRo.Model
 
 
 
-        temp = seedID1 + (Index + 1).ToString(pattern) + seedID2;
-        return temp;
+        return prefix + (Index + 1).ToString(pattern) + suffix;
     }
 
     /// <summary>
