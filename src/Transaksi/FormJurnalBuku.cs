@@ -39,24 +39,24 @@ namespace TorriRo.Transaksi
 
         private void GenerateBuku()
         {
-            using (TorriRoContext wp = new TorriRoContext())
+            using (TorriRoContext db = new TorriRoContext())
             {
-                var BukuMaster = wp.BukuMaster.Include(b => b.Detail).Where(bm => bm.BukuID == BukuID).First();
-                if (BukuMaster != null)
+                var bukuMaster = db.BukuMaster.Include(b => b.Detail).Where(bm => bm.BukuID == BukuID).First();
+                if (bukuMaster != null)
                 {
-                    departmentBindingSource.DataSource = wp.Department.Where(d => d.DepartmentID == BukuMaster.DepartmentID).ToList();
-                    akunBindingSource.DataSource = wp.Akun.Include(a => a.SubGrupAkun).Include(a=>a.GrupAkun).Where(a => a.DepartmentID == BukuMaster.DepartmentID).ToList();
-                    namaDepartmentLookUpEdit.EditValue = BukuMaster.DepartmentID;
-                    BukuID = BukuMaster.BukuID;
-                    Pattern = BukuMaster.FormatVoucher;
+                    departmentBindingSource.DataSource = db.Department.Where(d => d.DepartmentID == bukuMaster.DepartmentID).ToList();
+                    akunBindingSource.DataSource = db.Akun.Include(a => a.SubGrupAkun).Include(a=>a.GrupAkun).Where(a => a.DepartmentID == bukuMaster.DepartmentID).ToList();
+                    namaDepartmentLookUpEdit.EditValue = bukuMaster.DepartmentID;
+                    BukuID = bukuMaster.BukuID;
+                    Pattern = bukuMaster.FormatVoucher;
 
-                    lblTitle.Text = "Jurnal Buku " + BukuMaster.NamaBuku;
-                    this.Text = "Jurnal Buku " + BukuMaster.NamaBuku;
+                    lblTitle.Text = "Jurnal Buku " + bukuMaster.NamaBuku;
+                    this.Text = "Jurnal Buku " + bukuMaster.NamaBuku;
 
-                    if (BukuMaster.Detail.Count > 0)
+                    if (bukuMaster.Detail.Count > 0)
                     {
                         jenisBuku = JenisBuku.BukuBalance;
-                        var BukuDetails = wp.BukuDetail.Where(bd => bd.BukuID == BukuMaster.BukuID).OrderBy(bd => bd.Debet).ToList();
+                        var BukuDetails = db.BukuDetail.Where(bd => bd.BukuID == bukuMaster.BukuID).OrderBy(bd => bd.Debet).ToList();
                         torriRoDS.Jurnal.Rows.Clear();
                         foreach (var detail in BukuDetails)
                         {
@@ -76,7 +76,7 @@ namespace TorriRo.Transaksi
                     }
                     else
                     {
-                        if (BukuMaster.DK == "D")
+                        if (bukuMaster.DK == "D")
                         {
                             jenisBuku = JenisBuku.BukuDebet;
                             // Debet is filled only from the Kredit total, so the column is locked
@@ -84,7 +84,7 @@ namespace TorriRo.Transaksi
                             GridView1.Columns[colDebet.FieldName].OptionsColumn.AllowEdit = false;
                             GridView1.Columns[colDebet.FieldName].AppearanceCell.BackColor = System.Drawing.Color.Bisque;
                         }
-                        else if (BukuMaster.DK == "K")
+                        else if (bukuMaster.DK == "K")
                         {
                             jenisBuku = JenisBuku.BukuKredit;
                             // Kredit is filled only from the Debet total, so the column is locked
@@ -95,11 +95,11 @@ namespace TorriRo.Transaksi
                         torriRoDS.Jurnal.Rows.Clear();
                         TorriRoDS.JurnalRow row = torriRoDS.Jurnal.NewJurnalRow();
 
-                        row.NoAkun = BukuMaster.NoAkun;
+                        row.NoAkun = bukuMaster.NoAkun;
                         row.Debet = 0;
                         row.Kredit = 0;
                         row.Keterangan = "";
-                        row.DK = BukuMaster.DK;
+                        row.DK = bukuMaster.DK;
 
                         torriRoDS.Jurnal.Rows.Add(row);
                     }
@@ -161,13 +161,11 @@ namespace TorriRo.Transaksi
 
                     if (jenisBuku == JenisBuku.BukuDebet)
                     {
-                        td = tk;
-                        GridView1.SetRowCellValue(0, colDebet, td);
+                        GridView1.SetRowCellValue(0, colDebet, tk);
                     }
                     else if (jenisBuku == JenisBuku.BukuKredit)
                     {
-                        tk = td;
-                        GridView1.SetRowCellValue(0, colKredit, tk);
+                        GridView1.SetRowCellValue(0, colKredit, td);
                     }
                 }
             }
@@ -188,7 +186,7 @@ namespace TorriRo.Transaksi
 
         private void btnSimpan_Click(object sender, EventArgs e)
         {
-            TorriRoContext wp = new TorriRoContext();
+            TorriRoContext db = new TorriRoContext();
             if (namaDepartmentLookUpEdit.EditValue == null)
             {
                 MessageBox.Show("Silakan pilih department.");
@@ -213,7 +211,7 @@ namespace TorriRo.Transaksi
 
             DateTime TglTransaksi = (DateTime)dtpTglTransaksi.EditValue;
             // Any journal flagged TutupBulan in the same month of the same year blocks the posting.
-            var TutupBuku = wp.JurnalMaster.Where(t => t.TutupBulan == true && t.TglTransaksi.Month == TglTransaksi.Month && t.TglTransaksi.Year == TglTransaksi.Year).Select(t => t.JurnalID);
+            var TutupBuku = db.JurnalMaster.Where(t => t.TutupBulan == true && t.TglTransaksi.Month == TglTransaksi.Month && t.TglTransaksi.Year == TglTransaksi.Year).Select(t => t.JurnalID);
 
             if (TutupBuku.Count() > 0)
             {
@@ -233,11 +231,11 @@ namespace TorriRo.Transaksi
                     NoBukti = txtNoBukti.Text
                 };
 
-                wp.JurnalMaster.Add(MasterJurnal);
+                db.JurnalMaster.Add(MasterJurnal);
                 // The header is saved first so its generated JurnalID is available to the detail
                 // rows, in one transaction with them so that a failing line leaves no header.
-                var transaksi = wp.Database.BeginTransaction();
-                wp.SaveChanges();
+                var transaksi = db.Database.BeginTransaction();
+                db.SaveChanges();
 
                 // Every grid row is saved, including the fixed row 0.
                 for (int i = 0; i < GridView1.RowCount; i++)
@@ -248,7 +246,7 @@ namespace TorriRo.Transaksi
                     decimal.TryParse(GridView1.GetRowCellValue(i, colDebet).ToString(), out d);
                     decimal.TryParse(GridView1.GetRowCellValue(i, colKredit).ToString(), out k);
                     string keterangan = GridView1.GetRowCellValue(i, colKeterangan).ToString();
-                    var JurnalDetail = new JurnalDetail
+                    var jurnalDetail = new JurnalDetail
                     {
                         JurnalID = MasterJurnal.JurnalID,
                         NoAkun = NoAkun,
@@ -256,10 +254,10 @@ namespace TorriRo.Transaksi
                         Kredit = k,
                         Keterangan = keterangan
                     };
-                    wp.JurnalDetail.Add(JurnalDetail);
+                    db.JurnalDetail.Add(jurnalDetail);
                 }
 
-                wp.SaveChanges();
+                db.SaveChanges();
                 transaksi.Commit();
                 // Resets the form for the next entry, with a new voucher number and fresh preset
                 // lines.
@@ -273,7 +271,7 @@ namespace TorriRo.Transaksi
             finally
             {
                 // Also ends an uncommitted transaction, which rolls the header back.
-                wp.Dispose();
+                db.Dispose();
             }
         }
 
