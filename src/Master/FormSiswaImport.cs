@@ -83,21 +83,21 @@ namespace TorriRo.Master
         private void btnDownload_Click(object sender, EventArgs e)
         {
             //Simpan contoh file xls ke hard disk
-            var SaveFileDialog = new SaveFileDialog();
-            SaveFileDialog.FileName = "ContohXlsImportDataSiswa.xls";
-            var dr = SaveFileDialog.ShowDialog();
+            var saveFileDialog = new SaveFileDialog();
+            saveFileDialog.FileName = "ContohXlsImportDataSiswa.xls";
+            var dr = saveFileDialog.ShowDialog();
             if (dr != System.Windows.Forms.DialogResult.OK)
             {
                 return;
             }
-            var fileName = SaveFileDialog.FileName;
+            var fileName = saveFileDialog.FileName;
             Assembly _assembly;
-            Stream _imageStream;
+            Stream _resourceStream;
 
             _assembly = Assembly.GetExecutingAssembly();
             // The name is the project namespace plus the folder and file name. If the resource is
             // moved or renamed, this returns null.
-            _imageStream = _assembly.GetManifestResourceStream("TorriRo.Resources.ContohXlsImportDataSiswa.xls");
+            _resourceStream = _assembly.GetManifestResourceStream("TorriRo.Resources.ContohXlsImportDataSiswa.xls");
             FileStream _fileStream;
             if (!File.Exists(fileName))
             {
@@ -111,14 +111,14 @@ namespace TorriRo.Master
             }
 
             // ReadByte returns -1 at the end of the stream, which ends the copy.
-            int count = _imageStream.ReadByte();
-            while (count != -1)
+            int nextByte = _resourceStream.ReadByte();
+            while (nextByte != -1)
             {
-                _fileStream.WriteByte((byte)count);
-                count = _imageStream.ReadByte();
+                _fileStream.WriteByte((byte)nextByte);
+                nextByte = _resourceStream.ReadByte();
             }
             _fileStream.Close();
-            _imageStream.Close();
+            _resourceStream.Close();
 
             MessageBox.Show("Berhasil mengopy contoh file Excel.");
         }
