@@ -26,7 +26,7 @@ namespace TorriRo.Transaksi
             this.colNamaTemplate1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colNamaSemester = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTotalBayar = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKekurangan = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colNominalID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSemesterID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTemplateID1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -125,7 +125,7 @@ namespace TorriRo.Transaksi
             this.colNamaTemplate1,
             this.colNamaSemester,
             this.colTotalBayar,
-            this.gridColumn1,
+            this.colKekurangan,
             this.colNominalID,
             this.colSemesterID,
             this.colTemplateID1});
@@ -197,18 +197,18 @@ namespace TorriRo.Transaksi
             this.colTotalBayar.Visible = true;
             this.colTotalBayar.VisibleIndex = 4;
             // 
-            // gridColumn1
+            // colKekurangan
             // 
-            this.gridColumn1.Caption = "Kekurangan";
-            this.gridColumn1.DisplayFormat.FormatString = "#,##0";
-            this.gridColumn1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gridColumn1.FieldName = "Kekurangan";
-            this.gridColumn1.Name = "gridColumn1";
-            this.gridColumn1.OptionsColumn.AllowEdit = false;
-            this.gridColumn1.UnboundExpression = "[BesarNominal] - [TotalBayar]";
-            this.gridColumn1.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
-            this.gridColumn1.Visible = true;
-            this.gridColumn1.VisibleIndex = 5;
+            this.colKekurangan.Caption = "Kekurangan";
+            this.colKekurangan.DisplayFormat.FormatString = "#,##0";
+            this.colKekurangan.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.colKekurangan.FieldName = "Kekurangan";
+            this.colKekurangan.Name = "colKekurangan";
+            this.colKekurangan.OptionsColumn.AllowEdit = false;
+            this.colKekurangan.UnboundExpression = "[BesarNominal] - [TotalBayar]";
+            this.colKekurangan.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+            this.colKekurangan.Visible = true;
+            this.colKekurangan.VisibleIndex = 5;
             // 
             // colNominalID
             // 
@@ -865,7 +865,7 @@ namespace TorriRo.Transaksi
         private DevExpress.XtraGrid.Columns.GridColumn colNamaTemplate1;
         private DevExpress.XtraGrid.Columns.GridColumn colNamaSemester;
         private DevExpress.XtraGrid.Columns.GridColumn colTotalBayar;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn colKekurangan;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
         private DevExpress.XtraEditors.LabelControl labelControl10;

@@ -289,8 +289,7 @@ namespace TorriRo.Transaksi
 
             DateTime Tanggal = (DateTime)dtpTglBayar.EditValue;
             // The closed-period check uses the payment date, not the billing month in dtpBulan.
-            bool cek = Utilities.isHasClosedBook(Tanggal);
-            if (cek)
+            if (Utilities.isHasClosedBook(Tanggal))
             {
                 MessageBox.Show(string.Format("Tidak dapat menambahkan transaksi di bulan {0}, karena sudah ditutup buku.", Tanggal.ToString("MMMM")));
                 return;
@@ -316,10 +315,9 @@ namespace TorriRo.Transaksi
 
                              }).FirstOrDefault();
                 string NoVoucher = Utilities.getNoVoucher(qAkun.FormatVoucher, JurnalType.Buku);
-                int DeptID = Utilities.GetDefaultIfNull<int>(qAkun.DepartmentID);
                 JurnalMaster jm = new JurnalMaster()
                 {
-                    DepartmentID = DeptID,
+                    DepartmentID = qAkun.DepartmentID,
                     TglTransaksi = Tanggal,
                     Memo = Memo,
                     NoBukti = txtNoBukti.Text,
