@@ -17,8 +17,7 @@ namespace TorriRo.Model
                 for (int j = 0; j < 30; j++)
                     for (int k = 0; k < 30; k++)
                     {
-                        Tuple<int, int, int> tuple = new Tuple<int, int, int>(i, j, k);
-                        tuple = new Tuple<int, int, int>(j, i, k);
+                        Tuple<int, int, int> tuple = new Tuple<int, int, int>(j, i, k);
                         tuples.Add(tuple);
                     }
         }
