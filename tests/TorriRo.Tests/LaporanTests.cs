@@ -9,9 +9,8 @@ using Xunit;
 namespace TorriRo.Tests
 {
     /// <summary>
-    /// The Data Transaksi lists and the reports (jobs 24 to 26 and 31 to 37), each on payments made
-    /// through the payment screen, opening balances typed on Saldo Awal and a journal typed on
-    /// Jurnal Umum.
+    /// The Data Transaksi lists and the reports, each on payments made through the payment screen,
+    /// opening balances typed on Saldo Awal and a journal typed on Jurnal Umum.
     /// </summary>
     public class LaporanTests
     {
