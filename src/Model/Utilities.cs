@@ -68,7 +68,7 @@ namespace TorriRo.Model
                     if (closedLabaRugi.Count() > 0 || closedNeraca.Count() > 0)
                     {
                         PeriodeBulan PeriodeTutupBuku = (PeriodeBulan)bulan;
-                        string strPeriodeBulan = bulan == 0 ? "tahun " : "bulan " + PeriodeTutupBuku;
+                        string strPeriodeBulan = PeriodeTutupBuku == PeriodeBulan.Tahunan ? "tahun " : "bulan " + PeriodeTutupBuku;
                         return string.Format("Maaf, periode {0} {1} sudah pernah ditutup buku.", strPeriodeBulan, tahun);
                     }
                     //#end [check if selected month-year is already closed]
